@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+/// <summary>
+/// Saves ids and counts as two parallel lists under one key prefix; position i in each list
+/// describes the same slot.
+/// </summary>
+public class EighthContinentInventory : Inventory {
+	public EighthContinentInventory() {
+		_inventoryItemFactory = new EighthContinentInventoryItemFactory();
+	}
+
+	/// <summary>
+	/// Assumes _slotList is at least as long as _itemIdList and in the same order, or the index
+	/// lookup fails.
+	/// </summary>
+	public override void Save (string keyPrefix) {
+		List<int> itemCountList = new List<int>();
+		for (int i = 0; i < _itemIdList.Count; i++) {
+			itemCountList.Add(_slotList[i].itemCount);
+		}
+		PlayerPrefsSerializationUtils.SaveStringList(keyPrefix, "itemIdList", _itemIdList);
+		PlayerPrefsSerializationUtils.SaveIntList(keyPrefix, "itemCountList", itemCountList);
+	}
+	/// <summary>
+	/// Only _itemIdList is cleared here; _slotList is appended to, so loading into an inventory
+	/// that already has slots adds to them.
+	/// </summary>
+	public override void Load (string keyPrefix) {
+		_itemIdList.Clear();
+		List<int> itemCountList = new List<int>();
+		PlayerPrefsSerializationUtils.LoadStringList(keyPrefix, "itemIdList", _itemIdList);
+		PlayerPrefsSerializationUtils.LoadIntList(keyPrefix, "itemCountList", itemCountList);
+		for (int i = 0; i < _itemIdList.Count; i++) {
+			InventoryItem ii = _inventoryItemFactory.Create(_itemIdList[i]);
+			InventorySlot slot = new InventorySlot();
+			slot.item = ii;
+			// Expects a stored count for every id; a shorter count list makes the index lookup
+			// throw.
+			slot.itemCount = itemCountList[i];
+			_slotList.Add(slot);
+		}
+	}
+}

@@ -1,0 +1,46 @@
+/// <summary>
+/// Met when at least one of its conditions holds, checked in order and stopping at the first true
+/// one.
+/// </summary>
+public class OrOptionCondition : OptionCondition
+{
+        protected System.Collections.Generic.List<OptionCondition> _optionConditionList;
+        
+        public OrOptionCondition (
+                OptionCondition one, OptionCondition two, params object[] otherOptions)
+        {
+                _optionConditionList = new System.Collections.Generic.List<OptionCondition> ();
+                _optionConditionList.Add (one);
+                _optionConditionList.Add (two);
+                
+                for (int i = 0; i < otherOptions.Length; i++)
+                {
+                        if (otherOptions [i] is OptionCondition)
+                        {
+                                _optionConditionList.Add ((OptionCondition)otherOptions [i]);
+                        }
+                }
+        }
+        
+        public System.Collections.Generic.List<OptionCondition> optionConditionList
+        {
+                get
+                {
+                        return _optionConditionList;
+                }
+        }
+
+        public bool IsMet (Bookmark bookmark)
+        {
+                bool isMet = false;
+                for (int i = 0; i < _optionConditionList.Count; i++)
+                {
+                        if (_optionConditionList [i].IsMet (bookmark))
+                        {
+                                isMet = true;
+                                break;
+                        }
+                }
+                return isMet;
+        }
+}
