@@ -69,6 +69,11 @@ public class EighthContinentBehaviour : MonoBehaviour, OptionSelectionListener {
 		futileParams.AddResolutionLevel(480.0f, 1.0f, 1.0f, "");
 		futileParams.origin = new Vector2(0.5f,0.5f);
 		Futile.instance.Init(futileParams);
+		if (Preferences.GetScreenOrientation() == Preferences.SCREEN_ORIENTATION_PORTRAIT) {
+			Futile.screen.AllowPortraitOnly();
+		} else if (Preferences.GetScreenOrientation() == Preferences.SCREEN_ORIENTATION_LANDSCAPE) {
+			Futile.screen.AllowLandscapeOnly();
+		}
 
 		// load atlases
 		Futile.atlasManager.LoadAtlas("Atlases/8c_main");
@@ -113,6 +118,7 @@ public class EighthContinentBehaviour : MonoBehaviour, OptionSelectionListener {
 		Futile.stage.AddChild(achievementsLayer);
 		dialogLayer = new FContainer();
 		Futile.stage.AddChild(dialogLayer);
+		Futile.stage.AddChild(InventoryItemAddedAnimationEffectManager.INSTANCE);
 		
 		// create story
 		story = new EighthContinentStory();
@@ -143,6 +149,8 @@ public class EighthContinentBehaviour : MonoBehaviour, OptionSelectionListener {
 		toastFadeTweenConfig.floatProp("alpha", 0, false);
 		toastFadeTweenConfig.setEaseType(GoEaseType.Linear);
 		toastFadeTweenConfig.onComplete(ToastFadeComplete);
+		Futile.screen.SignalResize += delegate { HandleResize(); };
+		HandleResize();
 		
 		// create dialog background button
 		dialogLayerBackgroundButton = new ChangeElementButton("dialog_layer_background", "dialog_layer_background");

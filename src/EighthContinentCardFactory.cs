@@ -241,7 +241,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 0,
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.CURRENT_PLAYER_CARD,
+                appliesTo = Effect.APPLIES_TO_OWN_CARD,
                 result = new AlterCardProtectionEffectResult(-1, "own"),
                 condition = new SlowerEffectCondition(),
             },
@@ -265,7 +265,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 0,
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new TakeDamageEffectResult("falling over", "fell over", 2),
                 condition = new SlowerEffectCondition(),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -289,7 +289,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 0,
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("a take-down", "taken down", 5),
                 condition = new AsFastAsEffectCondition("too slow"),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -349,7 +349,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 0,
             beforeHitEffect = new Effect()
             {
-                appliesTo = EffectElement.CURRENT_PLAYER_CARD,
+                appliesTo = Effect.APPLIES_TO_OWN_CARD,
                 result = new AlterCardProtectionEffectResult(-1, "own"),
                 condition = new SlowerEffectCondition(),
             },
@@ -372,7 +372,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 1,
             duringHitEffect = new Effect()
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new MissedEffectResult(),
                 condition = new SlowerEffectCondition(),
                 soundEffectResourceId = "sounds/woosh_3",
@@ -396,7 +396,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 1,
              afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new ReturnDamageEffectResult("a throw-down", "thrown down", 100),
                 condition = new AsFastAsEffectCondition("too slow"),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -420,7 +420,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 2,
             duringHitEffect = new Effect()
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new MissedEffectResult(),
                 condition = new SlowerEffectCondition(),
                 soundEffectResourceId = "sounds/woosh_3",
@@ -461,7 +461,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 2,
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("a quick counterattack", "counterattacked", 2),
                 condition = new FasterEffectCondition("too slow"),
                 soundEffectResourceId = "sounds/thump",
@@ -485,7 +485,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 2,
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("a knock down", "knocked down", 4),
                 condition = new HigherDamageEffectCondition(),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -507,7 +507,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 3,
             duringHitEffect = new Effect()
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(50),
                 condition = new AlwaysEffectCondition(),
             },
@@ -529,7 +529,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 3,
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new RecoverEffectResult("catching breath", 2),
                 condition = new FasterEffectCondition(),
             },
@@ -551,7 +551,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 3,
             duringHitEffect = new Effect()
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new MissedEffectResult(),
                 condition = new SlowerEffectCondition(),
                 soundEffectResourceId = "sounds/woosh_3",
@@ -574,7 +574,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 3,
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new RecoverEffectResult("brief respite", 1),
                 condition = new BlockFullAttackCondition(true),
             },
@@ -598,7 +598,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 3,
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("a knock-down", "fell down", 3),
                 condition = new AsFastAsEffectCondition("too slow"),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -624,7 +624,7 @@ public class EighthContinentCardFactory : CardFactory
             attackSoundEffectResourceId = "sounds/Smooth_Machine_Pressure_Releaese_2",
             duringHitEffect = new Effect()
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(100, "Keep safely out of the fray", "safely out of the fray"),
                 condition = new AlwaysEffectCondition(),
             },
@@ -647,7 +647,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 3,
             duringHitEffect = new Effect()
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(50, "Skip out of 50%\nof the opponent's blow", "skip back out of trouble"),
                 condition = new AlwaysEffectCondition(),
             },
@@ -741,11 +741,11 @@ public class EighthContinentCardFactory : CardFactory
             speed = 2,
             maxUses = 3,
             cooldown = 2,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             iconElementName = CARD_ID_WINSTON,
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("an extra hit", "distracted", 4),
                 condition = new AsFastAsEffectCondition("too slow"),
                 soundEffectResourceId = "sounds/thump",
@@ -767,11 +767,11 @@ public class EighthContinentCardFactory : CardFactory
             speed = 2,
             maxUses = 3,
             cooldown = 2,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             iconElementName = "brick",
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(100, "Keep well away;\navoid all damage"),
                 condition = new FasterEffectCondition(),
             },
@@ -792,11 +792,11 @@ public class EighthContinentCardFactory : CardFactory
             speed = 3,
             maxUses = 3,
             cooldown = 2,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             iconElementName = "rubble",
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(100, "Keep well away;\navoid all damage"),
                 condition = new FasterEffectCondition(),
             },
@@ -818,10 +818,10 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/water_bubbles_002",
             maxUses = 2,
             cooldown = 2,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT_CARD,
+                appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
                 result = new AlterCardDamageEffectResult(-1, "opponent's"),
                 condition = new AlwaysEffectCondition(),
             },
@@ -843,10 +843,10 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/large_metal_drum_impact_version_2",
             maxUses = 2,
             cooldown = 2,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT_CARD,
+                appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
                 result = new AlterCardSpeedEffectResult(-1, "opponent's"),
                 condition = new AlwaysEffectCondition(),
             },
@@ -868,12 +868,12 @@ public class EighthContinentCardFactory : CardFactory
             speed = 2,
             maxUses = 1,
             cooldown = 0,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             iconElementName = "fire_bucket",
             attackSoundEffectResourceId = "sounds/bucket_hit",
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new NullifyOpponentsAttackEffectResult(),
                 condition = new AlwaysEffectCondition(),
             },
@@ -895,10 +895,10 @@ public class EighthContinentCardFactory : CardFactory
             speed = 2,
             maxUses = 1,
             cooldown = 0,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(100, "Slow them down;\navoid all damage"),
                 condition = new AsFastAsEffectCondition(),
             },
@@ -920,12 +920,12 @@ public class EighthContinentCardFactory : CardFactory
             speed = 2,
             maxUses = 2,
             cooldown = 2,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             iconElementName = "eliot",
             attackSoundEffectResourceId = "sounds/thump",
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new NullifyOpponentsAttackEffectResult(),
                 condition = new AlwaysEffectCondition(),
             },
@@ -947,12 +947,12 @@ public class EighthContinentCardFactory : CardFactory
             speed = 2,
             maxUses = 1,
             cooldown = 0,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             iconElementName = "eliot",
             attackSoundEffectResourceId = "sounds/lighter_ignite",
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(100, "Slow them down;\navoid all damage"),
                 condition = new AsFastAsEffectCondition(),
             },
@@ -973,10 +973,10 @@ public class EighthContinentCardFactory : CardFactory
             speed = 3,
             maxUses = 1,
             cooldown = 0,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new RecoverEffectResult("quick breather", 3),
                 condition = new AsFastAsEffectCondition(),
             },
@@ -997,11 +997,11 @@ public class EighthContinentCardFactory : CardFactory
             speed = 3,
             maxUses = 1,
             cooldown = 0,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             attackSoundEffectResourceId = "sounds/dish_breaking_splash",
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT_CARD,
+                appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
                 result = new AlterCardSpeedEffectResult(-1, "opponent's"),
                 condition = new FasterEffectCondition(),
             },
@@ -1041,7 +1041,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(100, "Nullify you opponent's attack;\navoid all damage"),
                 condition = new FasterEffectCondition(),
             },
@@ -1066,7 +1066,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new MissedEffectResult(),
                 condition = new SlowerEffectCondition(),
                 soundEffectResourceId = "sounds/woosh_3",
@@ -1092,7 +1092,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("a take-down", "taken down", 5),
                 condition = new AsFastAsEffectCondition("too slow"),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -1172,7 +1172,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER_CARD,
+                appliesTo = Effect.APPLIES_TO_OWN_CARD,
                 result = new AlterCardProtectionEffectResult(-1, "own"),
                 condition = new LowerDamageEffectCondition(),
                 soundEffectResourceId = "sounds/squirt",
@@ -1227,7 +1227,7 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/human_face_punch",
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("a knock-down", "fell down", 2),
                 condition = new AsFastAsEffectCondition("too slow"),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -1251,7 +1251,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new TakeDamageEffectResult("seeing stars", "seeing stars", 2),
                 condition = new TookDamageEffectCondition(),
             },
@@ -1274,7 +1274,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT_CARD,
+                appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
                 result = new AlterCardSpeedEffectResult(-1, "opponent's"),
                 condition = new FasterEffectCondition(),
             },
@@ -1295,7 +1295,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(100, "Dodge all damage", "dodged"),
                 condition = new FasterEffectCondition(),
                 soundEffectResourceId = "sounds/woosh_3",
@@ -1322,7 +1322,7 @@ public class EighthContinentCardFactory : CardFactory
             attackSoundEffectResourceId = "sounds/kick_1",
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("pin down and pummel", "pinned and pummelled", 4),
                 condition = new AsFastAsEffectCondition(),
                 soundEffectResourceId = "sounds/thump",
@@ -1347,7 +1347,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new RecoverEffectResult("take a rest", 4),
                 condition = new FasterEffectCondition(),
             },
@@ -1390,7 +1390,7 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/kick_2",
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new TakeDamageEffectResult("falling over", "fell over", 2),
                 condition = new SlowerEffectCondition(),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -1413,7 +1413,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("a knock-down", "knocked down", 2),
                 condition = new HigherDamageEffectCondition(),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -1437,7 +1437,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("a knock-down", "knocked down", 3),
                 condition = new HigherDamageEffectCondition(),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -1459,10 +1459,10 @@ public class EighthContinentCardFactory : CardFactory
             speed = 3,
             maxUses = 3,
             cooldown = 1,
-            type = CardType.CHOSEN_ENTITY,
+            type = Card.TYPE_VENUE,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new RecoverEffectResult("brief respite", 1),
                 condition = new AsFastAsEffectCondition(),
             },
@@ -1485,7 +1485,7 @@ public class EighthContinentCardFactory : CardFactory
             cooldown = 1,
             afterHitEffect = new Effect()
             {
-                appliesTo = EffectElement.OPPONENT_CARD,
+                appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
                 result = new AlterCardSpeedEffectResult(-1, "opponent's"),
                 condition = new DealtDamageEffectCondition(),
                 soundEffectResourceId = "sounds/Game_Bone_Cruch",
@@ -1510,7 +1510,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT_CARD,
+                appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
                 result = new AlterCardSpeedEffectResult(-1, "opponent's"),
                 condition = new AgainstArmAttackEffectCondition(),
                 soundEffectResourceId = "sounds/Game_Bone_Cruch",
@@ -1535,7 +1535,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT_CARD,
+                appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
                 result = new AlterCardProtectionEffectResult(-1, "opponent's"),
                 condition = new OpponentDefendEffectCondition(0, null, null),
                 soundEffectResourceId = "sounds/Game_Bone_Cruch",
@@ -1559,7 +1559,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("solid block", "hit solid metal", 4),
                 condition = new OpponentAttackEffectCondition(0, null, null),
                 soundEffectResourceId = "sounds/large_metal_drum_impact_version_2",
@@ -1601,7 +1601,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new MissedEffectResult(),
                 condition = new SlowerEffectCondition(),
                 soundEffectResourceId = "sounds/woosh_3",
@@ -1625,7 +1625,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("an extra strike", "struck", 3),
                 condition = new BlockFullAttackCondition("overpowered"),
                 soundEffectResourceId = "sounds/thump",
@@ -1648,7 +1648,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT_CARD,
+                appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
                 result = new AlterCardProtectionEffectResult(-1, "opponent's"),
                 condition = new FasterEffectCondition(),
             },
@@ -1670,7 +1670,7 @@ public class EighthContinentCardFactory : CardFactory
             attackSoundEffectResourceId = "sounds/bee_fly_by",
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(100),
                 condition = new AsFastAsEffectCondition(),
             },
@@ -1693,7 +1693,7 @@ public class EighthContinentCardFactory : CardFactory
             attackSoundEffectResourceId = "sounds/insect_stab_attack_with_stinger",
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new ReduceDamageDealtEffectResult(10, "Block sting venom,\nreducing damage by 10", "blocked venom"),
                 condition = new OpponentDefendEffectCondition(2, null, null),
                 soundEffectResourceId = "sounds/block",
@@ -1718,7 +1718,7 @@ public class EighthContinentCardFactory : CardFactory
             attackSoundEffectResourceId = "sounds/insect_stab_attack_with_stinger",
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT_CARD,
+                appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
                 result = new AlterCardProtectionEffectResult(-1, "opponent's"),
                 condition = new FasterEffectCondition(),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -1758,7 +1758,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             duringHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new ReduceDamageEffectResult(50, "Too close; damage\nreduced by 50%"),
                 condition = new AlwaysEffectCondition(),
             },
@@ -1780,7 +1780,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT_CARD,
+                appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
                 result = new AlterCardDamageEffectResult(-1, "opponent's"),
                 condition = new AgainstLegAttackEffectCondition(),
             },
@@ -1802,7 +1802,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 3,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.CURRENT_PLAYER,
+                appliesTo = Effect.APPLIES_TO_SELF,
                 result = new RecoverEffectResult("feeding on blood", 4),
                 condition = new AlwaysEffectCondition(),
             },
@@ -1824,7 +1824,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("a knock-down", "fell down", 2),
                 condition = new HigherDamageEffectCondition(),
                 soundEffectResourceId = "sounds/fall_down_1",
@@ -1848,7 +1848,7 @@ public class EighthContinentCardFactory : CardFactory
             school = 4,
             afterHitEffect = new Effect
             {
-                appliesTo = EffectElement.OPPONENT,
+                appliesTo = Effect.APPLIES_TO_OPPONENT,
                 result = new DealDamageEffectResult("a trampling", "trampled", 4),
                 condition = new AsFastAsEffectCondition("too slow"),
                 soundEffectResourceId = "sounds/fall_down_1",

@@ -218,16 +218,12 @@ public class EighthContinentParticipant : Participant
 		};	
 	}
 	
-	/// <summary>
-	/// The id is set to the cockroach id, not the silverfish group id. Code that checks the id will
-	/// treat this participant as the cockroach.
-	/// </summary>
 	protected static EighthContinentParticipant CreateParticipant_silverfish_group()
 	{
 		// The deck comes from the silverfish group id, so this and the second group variant share
 		// the same cards.
 		return new EighthContinentParticipant() {
-		id = PARTICIPANT_ID_COCKROACH,
+		id = PARTICIPANT_ID_SILVERFISH_GROUP,
 		name = "Silverfish",
 		shortName = "Silverfish",
 		portraitElementName = "silverfishes",
@@ -242,10 +238,8 @@ public class EighthContinentParticipant : Participant
 	/// </summary>
 	protected static EighthContinentParticipant CreateParticipant_silverfish_group_2()
 	{
-		// The id is the cockroach id here as well, so this variant cannot be told apart by id from
-		// the cockroach or from the first group.
 		return new EighthContinentParticipant() {
-		id = PARTICIPANT_ID_COCKROACH,
+		id = PARTICIPANT_ID_SILVERFISH_GROUP_2,
 		name = "Silverfish",
 		shortName = "Silverfish",
 		portraitElementName = "silverfishes",

@@ -3,7 +3,7 @@
 /// string matches the number in its name. Options point at other pages by id string, so renaming an
 /// id means updating every option that targets it.
 /// </summary>
-public class EighthContinentStory : Story
+public partial class EighthContinentStory : Story
 {
 	/// <summary>
 	/// Failing to open the door costs 6 mind and 6 body. The door can be opened with the old key or

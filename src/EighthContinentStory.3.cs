@@ -288,7 +288,7 @@ public partial class EighthContinentStory : Story {
 		page.SetTimeUnits (0);
 		page.AddPageVisitAction (new AlterBodyPageVisitAction(amount: 5));
 		page.AddPageVisitAction(new AlterCashPageVisitAction(amount: -2));
-		page.AddSoundEffect ("sounds/coins", volume: 0f, pitch: 1f);
+		page.AddSoundEffect ("sounds/coins", 0f, 1f);
 		page.AddOption ("Something is happening across the room...", "231");
 		return page;
 	}
@@ -298,7 +298,7 @@ public partial class EighthContinentStory : Story {
 		page.AddPageVisitAction (new AlterMindPageVisitAction(amount: 2));
 		page.AddPageVisitAction (new AlterBodyPageVisitAction(amount: 3));
 		page.AddPageVisitAction(new AlterCashPageVisitAction(amount: -2));
-		page.AddSoundEffect ("sounds/coins", volume: 0f, pitch: 1f);
+		page.AddSoundEffect ("sounds/coins", 0f, 1f);
 		page.AddOption ("Something is happening across the room...", "231");
 		return page;
 	}
@@ -328,7 +328,7 @@ public partial class EighthContinentStory : Story {
 		EighthContinentPage page = new EighthContinentPage ("182");
 		// Choosing to ignore her adds 5 cash, and play still continues to 181.
 		page.AddPageVisitAction(new AlterCashPageVisitAction(amount: 5));
-		page.AddSoundEffect ("sounds/coins", volume: 0f, pitch: 1f);
+		page.AddSoundEffect ("sounds/coins", 0f, 1f);
 		page.AddOption ("You will at least hear her out.", "181");
 		return page;
 	}

@@ -382,7 +382,7 @@ public partial class EighthContinentStory : Story {
 		// Adds 5 cash. The coin sound plays on the same visit.
 		newPage.AddPageVisitAction(new AlterCashPageVisitAction(5));
 		
-		newPage.AddSoundEffect("sounds/coins");
+		newPage.AddSoundEffect("sounds/coins", 0f, 1f);
 		
 
 		newPage.AddOption("But for now, you listen to what she has to say...", "186");
@@ -453,7 +453,7 @@ public partial class EighthContinentStory : Story {
 		// with the chapter number.
 		newPage.checkpointName = "Chapter 7";
 		newPage.SetPopupMessage("Chapter 7:\nThe Watchtower");
-		newPage.AddSoundEffect("sounds/glory_and_wind");
+		newPage.AddSoundEffect("sounds/glory_and_wind", 0f, 1f);
 		
 		newPage.AddPageVisitAction(new SetFlagPageVisitAction("ch_7"));
 		

@@ -68,12 +68,11 @@ public partial class EighthContinentStory : Story
 		page.AddPageVisitAction ( new AlterMindPageVisitAction(-5));
 		page.AddPageVisitAction ( new RemoveInventoryItemPageVisitAction(EighthContinentInventoryItemFactory.ITEM_ID_LAB_COAT));
 
-		// Any one of the four visits is enough to route to 295. The id "275 " has a trailing space
-		// and is compared as written.
-		page.AddOption("Go to the Mess, as you've been asked?", "295", new OrOptionCondition ( new PageVisitedOptionCondition ( "227" ), new PageVisitedOptionCondition ( "228" ), new PageVisitedOptionCondition ( "275 " ), new PageVisitedOptionCondition ( "297" ) ));
+		// Any one of the four visits is enough to route to 295.
+		page.AddOption("Go to the Mess, as you've been asked?", "295", new OrOptionCondition ( new PageVisitedOptionCondition ( "227" ), new PageVisitedOptionCondition ( "228" ), new PageVisitedOptionCondition ( "275" ), new PageVisitedOptionCondition ( "297" ) ));
         // This is an OR of "not visited" checks, so it holds unless all four pages were visited.
         // Both Mess options can therefore show at once.
-        page.AddOption("Go to the Mess, as you've been asked?", "297", new OrOptionCondition ( new PageNotVisitedOptionCondition ( "227" ), new PageNotVisitedOptionCondition ( "228" ), new PageNotVisitedOptionCondition ( "275 " ), new PageNotVisitedOptionCondition ( "297" ) ));
+        page.AddOption("Go to the Mess, as you've been asked?", "297", new OrOptionCondition ( new PageNotVisitedOptionCondition ( "227" ), new PageNotVisitedOptionCondition ( "228" ), new PageNotVisitedOptionCondition ( "275" ), new PageNotVisitedOptionCondition ( "297" ) ));
         // Has no condition, so the page always keeps this way out.
         page.AddOption("Drop the act, but stay on this floor?", "296");
 

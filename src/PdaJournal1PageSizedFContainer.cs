@@ -1,5 +1,4 @@
 using UnityEngine;
-using Com.Dilemma.Util;
 
 /// <summary>
 /// Journal 1 screen of the PDA. Shows twenty fixed entries loaded as text assets, one page at a

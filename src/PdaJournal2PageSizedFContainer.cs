@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using UnityEngine;
-using Com.Dilemma.Util;
 
 /// <summary>
 /// Journal 2 screen of the PDA. Entries come from the bookmark's journal list and may be partly

@@ -34,7 +34,7 @@ public class PersuadeWildcardAnimationPagelet : FContainerPagelet
         base.Start();
         _icon = new FSprite("persuade_logic");
         _icon2 = new FSprite("persuade_flattery");
-        _icon2Type = 1;
+        _icon2Type = 0;
         
         _icon.scale = 128 / _icon.element.sourceSize.x;
         AddChild(_icon);
@@ -52,8 +52,8 @@ public class PersuadeWildcardAnimationPagelet : FContainerPagelet
             // When the fade completes, the front sprite becomes the base image and the front
             // sprite moves to the next icon in a five-step cycle, then restarts fully transparent.
             _icon.SetElementByName(_icon2.element.name);
-            // The type starts at 1, so the first step shows coercion; values above 4 wrap back to
-            // 0.
+            // The type starts at 0, the logic icon shown first, so the first step brings in
+            // coercion; values above 4 wrap back to 0.
             _icon2Type++;
             if (_icon2Type > 4)
             {

@@ -1,0 +1,16 @@
+/// <summary>
+/// Decides if a specific inventory item is present.
+/// </summary>
+public class InventoryItemPresentOptionCondition : OptionCondition {
+	protected string _inventoryItemId;
+	public InventoryItemPresentOptionCondition(string inventoryItemId) {
+		_inventoryItemId = inventoryItemId;
+	}
+	public string inventoryItemId {
+		get { return _inventoryItemId; }
+		set { _inventoryItemId = value; }
+	}
+	public bool IsMet(Bookmark bookmark) {
+		return bookmark.GetInventory().Contains(_inventoryItemId);
+	}
+}

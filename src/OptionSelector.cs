@@ -1,0 +1,7 @@
+/// <summary>
+/// Something that offers options and tells a listener which one was chosen.
+/// </summary>
+public interface OptionSelector
+{
+    void SetOptionSelectionListener(OptionSelectionListener optionSelectionListener);
+}

@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.Time: the frame's delta time (the host player runs fixed 1/30 s frames) and the running time.
+namespace UnityEngine {
+	public static class Time {
+		public static float deltaTime = 1f / 30f;
+		public static float time;
+		public static int frameCount;
+	}
+}

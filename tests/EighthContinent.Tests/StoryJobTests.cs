@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class StoryJobTests : IDisposable
+{
+	readonly string prefsPath = Path.Combine(Path.GetTempPath(), "story-" + Guid.NewGuid() + ".prefs");
+
+	public void Dispose() { File.Delete(prefsPath); }
+
+	HostPlayer Started() {
+		HostPlayer host = new HostPlayer(800, 480, prefsPath);
+		host.Start();
+		return host;
+	}
+
+	// title → New game → slot → initials → page 001
+	HostPlayer NewGame() {
+		HostPlayer host = Started();
+		foreach (string label in new[] { "New game", "Choose your bookmark slot...", "Slot 2", "Begin your adventure..." }) {
+			Assert.Equal("", host.Execute("tap " + label));
+		}
+		return host;
+	}
+
+	[Fact]
+	public void StartShowsTheTitleMenu() {
+		string screen = Started().Execute("show");
+		foreach (string label in new[] { "Continue...", "New game", "Load bookmark", "Settings", "Help", "Extras", "Quit" }) {
+			Assert.Contains("label \"" + label + "\"", screen);
+		}
+	}
+
+	[Fact]
+	public void NewGameReachesPage001WithItsTwoOptions() {
+		string screen = NewGame().Execute("show");
+		Assert.Contains("\"Recap Book 1?\"", screen);
+		Assert.Contains("\"Start Book 2 straight away?\"", screen);
+		Assert.Equal("001", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+		Assert.Equal(1, Preferences.GetContinueBookmarkSlotIndex());
+	}
+
+	[Fact]
+	public void StartBook2ReachesPage005WithItsPopup() {
+		HostPlayer host = NewGame();
+		host.Execute("tap Start Book 2 straight away?");
+		string screen = host.Execute("show");
+		Assert.Contains("\"Chapter 1:\\nDawn\"", screen);
+		Assert.Contains("\"Persuade Mum you'll be ok!\"", screen);
+	}
+
+	[Fact]
+	public void ContinueAfterARestartReturnsToTheSavedPage() {
+		NewGame().Execute("tap Start Book 2 straight away?");
+		HostPlayer host = Started();
+		host.Execute("tap Continue...");
+		Assert.Contains("\"Persuade Mum you'll be ok!\"", host.Execute("show"));
+		Assert.Equal("005", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+	}
+
+	[Fact]
+	public void APageTakingBodyToZeroGoesToItsDeathPage() {
+		HostPlayer host = NewGame();
+		EighthContinentBehaviour.INSTANCE.GoToPage("498");   // Rock Melter: body -40
+		Assert.Equal("2015", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+		Assert.Contains("\"Your adventure is over.\"", host.Execute("show"));
+	}
+
+	[Fact]
+	public void ReachingTheEndUnlocksExtras() {
+		HostPlayer host = NewGame();
+		EighthContinentBehaviour.INSTANCE.GoToPage("title");
+		host.Execute("tap Extras");
+		Assert.Contains("Extras unlock", host.Execute("show"));   // locked until the end
+		EighthContinentBehaviour.INSTANCE.GoToPage("1218");
+		EighthContinentBehaviour.INSTANCE.GoToPage("title");
+		host.Execute("wait 5");   // the toast's gone
+		host.Execute("tap Extras");
+		Assert.Equal("extras", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+	}
+}
