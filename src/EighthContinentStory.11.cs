@@ -810,7 +810,7 @@ public partial class EighthContinentStory : Story
         page.AddPageVisitAction(new AlterBodyPageVisitAction(-4));
         page.AddOption("Search again.", "1225");
         // Decoding needs a battery, but nothing on this page removes it.
-        page.AddOption("Try decoding the lock.", "633",
+        page.AddOption("Try decoding the lock.", "628",
             new InventoryItemPresentOptionCondition(
                 EighthContinentInventoryItemFactory.ITEM_ID_BATTERY
             )

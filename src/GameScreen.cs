@@ -72,8 +72,7 @@ public class GameScreen : BaseScreen
 			ShowVisitEffects(newPage);
 			SaveProgress(newPage, bookmark);
 		}
-		// PDA (a later issue): create EighthContinentBehaviour.pda here when the bookmark has the "pda"
-		// flag (removing it when not), and keep it up to date with SetBody/SetMind.
+		Pda.UpdateForBookmark(this, bookmark);
 		page = newPage;
 		ShowContent();
 	}

@@ -16,6 +16,13 @@ public class Inventory : PlayerPrefsSerializable
 	}
 
 	/// <summary>
+	/// The slots in the order the items were first added (the PDA lists them).
+	/// </summary>
+	public List<InventorySlot> GetSlotList() {
+		return _slotList;
+	}
+
+	/// <summary>
 	/// Adds one unit of the item the factory builds for the id.
 	/// </summary>
 	public void AddItem(string itemId) {

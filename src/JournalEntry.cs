@@ -39,6 +39,14 @@ public class JournalEntry : PlayerPrefsSerializable
 	public bool isDecrypted { get { return _encryptionPercentage <= 0f; } }
 
 	/// <summary>
+	/// One decryption attempt takes the entry down a level, so one made at level n is decrypted
+	/// after n attempts.
+	/// </summary>
+	public void ApplyDecryptionAttempt() {
+		encryptionPercentage -= 100f / MAX_ENCRYPTION_LEVEL;
+	}
+
+	/// <summary>
 	/// The resource text with the encrypted share of its letters and digits shown as HIDDEN_LETTER;
 	/// markup tags are kept. The hidden letters are spread through the text, and a lower percentage
 	/// only ever reveals more of them. A missing resource gives empty text.

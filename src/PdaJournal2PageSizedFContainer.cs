@@ -351,13 +351,13 @@ public class PdaJournal2PageSizedFContainer : SizedFContainer
             decryptButton.SignalRelease += HandleDecryptButtonSignalRelease;
             AddChild(decryptButton);
 
-            decryptButtonLabel = new FLabel(UIConstants.PDA_STYLE.fontNameBold, "Open\nDecrypter");
+            decryptButtonLabel = new FLabel(UIConstants.PDA_STYLE.fontNameBold, showingDecryptionModule ? "Close\nDecrypter" : "Open\nDecrypter");
             decryptButtonLabel.x = decryptButton.x;
             decryptButtonLabel.y = decryptButton.y;
             decryptButtonLabel.scale = UIConstants.PDA_STYLE.defaultLabelScale;
             AddChild(decryptButtonLabel);
 
-            decryptButtonArrowSprite = new FSprite("arrow_up");
+            decryptButtonArrowSprite = new FSprite(showingDecryptionModule ? "arrow_down" : "arrow_up");
             decryptButtonArrowSprite.color = UIConstants.PDA_STYLE.color;
             // The arrow sits 40 right and 16 above the button centre; it flips to "arrow_down"
             // while the module is open.

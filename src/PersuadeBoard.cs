@@ -150,8 +150,8 @@ public class PersuadeBoard : FContainer, FSingleTouchableInterface
 	}
 	
 	/// <summary>
-	/// Scores the pieces, then applies the mood swings among them; the score is shown before the
-	/// turns, so a win on the last turn is a win.
+	/// Scores the pieces, then applies the mood swings among them, and uses a turn. The score is
+	/// shown before the turns, so a win on the last turn is a win.
 	/// </summary>
 	protected void Play(List<PersuadePiece> pieces)
 	{
@@ -167,9 +167,9 @@ public class PersuadeBoard : FContainer, FSingleTouchableInterface
 				}
 			}
 		}
+		gameData.turnsRemaining--;
 		_parent.UpdateSusceptibility();
 		_parent.UpdatePersuasionProgress();
-		gameData.turnsRemaining--;
 		_parent.UpdateTurnsRemaining();
 		
 		_playedPieces = pieces;

@@ -11,7 +11,6 @@ public abstract class AbstractGoTween {
 	public float elapsed { get; protected set; }
 	// delay plus playing time
 	public abstract float totalDuration { get; }
-	public bool isComplete => state == GoTweenState.Complete;
 
 	protected Action<AbstractGoTween> onCompleteHandler;
 
@@ -24,7 +23,6 @@ public abstract class AbstractGoTween {
 	}
 
 	public void play() { if (state == GoTweenState.Paused) state = GoTweenState.Running; }
-	public void pause() { if (state == GoTweenState.Running) state = GoTweenState.Paused; }
 
 	// ends the tween where it is: it is dropped and its onComplete is never fired
 	public virtual void destroy() { state = GoTweenState.Destroyed; }

@@ -13,9 +13,6 @@ public static class Go {
 	public static void addTween(AbstractGoTween tween) { if (!tweens.Contains(tween)) tweens.Add(tween); }
 	public static bool removeTween(AbstractGoTween tween) => tweens.Remove(tween);
 
-	// the running tweens (those neither destroyed nor removed)
-	public static int tweenCount => tweens.Count;
-
 	// one frame: advances every running tween by deltaTime; a destroyed tween is dropped, a finished one removed when it asks to be
 	public static void Update(float deltaTime) {
 		foreach (var tween in tweens.ToArray()) {

@@ -27,7 +27,6 @@ public class HostPlayer {
 	public HostPlayer(int width = 800, int height = 480, string prefsPath = null) {
 		Time.deltaTime = FRAME_TIME;
 		Time.time = 0f;
-		Time.frameCount = 0;
 		Input.Reset();
 		Go.Reset();
 		PlayerPrefs.filePath = prefsPath;
@@ -57,13 +56,12 @@ public class HostPlayer {
 		catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
 	}
 
-	// attaches the behaviour and calls its Awake() and Start(), then runs the first frame; false when the program holds none
+	// attaches the behaviour and calls its Start(), then runs the first frame; false when the program holds none
 	public bool Start() {
 		Type type = FindBehaviourType();
 		if (type == null) return false;
 		behaviour = (MonoBehaviour)Activator.CreateInstance(type, true);
 		behaviourUpdate = FindMethod(type, "Update");
-		Call(behaviour, FindMethod(type, "Awake"));
 		Call(behaviour, FindMethod(type, "Start"));
 		RunFrames(1);
 		return true;
@@ -74,7 +72,6 @@ public class HostPlayer {
 		if (hasQuit) return;
 		Time.deltaTime = FRAME_TIME;
 		Time.time += FRAME_TIME;
-		Time.frameCount++;
 		Input.SetFrame(mouseHeld, StageToScreen(mouseStagePosition), key);
 		if (behaviour != null) Call(behaviour, behaviourUpdate);
 		Futile.instance.Update();
@@ -126,7 +123,10 @@ public class HostPlayer {
 
 		public override string ToString() => string.Format(IC, "{0} {1} at ({2:F1}, {3:F1}) size {4:F1}x{5:F1}", kind,
 			kind == "label" ? "\"" + name.Replace("\\", "\\\\").Replace("\n", "\\n").Replace("\"", "\\\"") + "\"" : name,
-			center.x, center.y, bounds.width, bounds.height);
+			R(center.x), R(center.y), R(bounds.width), R(bounds.height));
+
+		// rounded to the printed tenth, without a minus sign on zero
+		static float R(float v) => (float)Math.Round(v, 1) + 0f;
 	}
 
 	// every visible label and sprite in drawing order; visible = it and all its containers visible, alpha as drawn not 0

@@ -5,7 +5,7 @@ namespace UnityEngine {
 		static bool mouseHeld, mouseWasHeld;
 
 		// mouse position in screen pixels, origin at the bottom left
-		public static Vector3 mousePosition { get; private set; }
+		public static Vector2 mousePosition { get; private set; }
 
 		// the host's call at the start of each frame: is the (left) button held, where is the mouse, which key went down (None for none)
 		public static void SetFrame(bool mouseButtonHeld, Vector2 mouseScreenPosition, KeyCode key) {
@@ -18,7 +18,7 @@ namespace UnityEngine {
 		public static void Reset() {
 			keyDown = KeyCode.None;
 			mouseHeld = mouseWasHeld = false;
-			mousePosition = Vector3.zero;
+			mousePosition = Vector2.zero;
 		}
 
 		public static bool GetKeyDown(KeyCode key) => key != KeyCode.None && key == keyDown;

@@ -9,7 +9,6 @@ namespace UnityEngine {
 		public string text { get; }
 
 		public TextAsset(string text) { this.text = text; }
-		public override string ToString() => text;
 	}
 
 	public class MonoBehaviour : Object {

@@ -9,11 +9,9 @@ namespace UnityEngine {
 
 		public static Object Load(string path) {
 			string file = Path.Combine(basePath, path + ".txt");
-			return File.Exists(file) ? new TextAsset(File.ReadAllText(file)) { name = Path.GetFileName(path) } : null;
+			return File.Exists(file) ? new TextAsset(File.ReadAllText(file)) : null;
 		}
 
 		public static Object Load(string path, System.Type type) => type == typeof(AudioClip) ? AudioClip.Load(basePath, path) : Load(path);
-
-		public static T Load<T>(string path) where T : Object => (T)Load(path, typeof(T));
 	}
 }

@@ -1,0 +1,74 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class StoryPagesTests : IDisposable
+{
+	readonly string prefsPath = Path.Combine(Path.GetTempPath(), "storypages-" + Guid.NewGuid() + ".prefs");
+
+	public void Dispose() { File.Delete(prefsPath); }
+
+	// title → New game → slot → initials → page 001
+	HostPlayer NewGame() {
+		HostPlayer host = new HostPlayer(800, 480, prefsPath);
+		host.Start();
+		foreach (string label in new[] { "New game", "Choose your bookmark slot...", "Slot 2", "Begin your adventure..." }) {
+			Assert.Equal("", host.Execute("tap " + label));
+		}
+		return host;
+	}
+
+	// the game pagelet the page shows
+	static T Game<T>(HostPlayer host) where T : FNode {
+		foreach (HostPlayer.Shown s in host.Visible()) {
+			for (FNode node = s.node; node != null; node = node.container) {
+				if (node is T game) return game;
+			}
+		}
+		return null;
+	}
+
+	static string PageId() { return EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId(); }
+
+	[Fact]
+	public void Page006PersuadesMumAndAWinGoesTo007() {
+		HostPlayer host = NewGame();
+		host.Execute("tap Start Book 2 straight away?");
+		host.Execute("tap Persuade Mum you'll be ok!");
+		Assert.Equal("006", PageId());
+		Assert.Equal("", host.Execute("tap Start"));
+		PersuadeMiniGame game = Game<PersuadeMiniGame>(host);
+		Assert.Equal("Mum", game.gameData.opponentName);
+
+		game.gameData.persuasionScore = game.gameData.persuasionRequired;
+		game.UpdatePersuasionProgress();
+		host.Execute("wait 1");
+		Assert.Equal("", host.Execute("tap Very persuasive!"));
+		host.Execute("wait 2");
+		Assert.Equal("007", PageId());
+		Assert.Contains("\"You give Mum's hand one final squeeze.\"", host.Execute("show"));
+	}
+
+	[Fact]
+	public void Page018GivesItsRopeAtTheHundredthPieceAndItsCollectionGoesTo022() {
+		HostPlayer host = NewGame();
+		EighthContinentBehaviour.INSTANCE.GoToPage("018");
+		Assert.Equal("", host.Execute("tap Start!"));
+		ScavengeMiniGame game = Game<ScavengeMiniGame>(host);
+		Assert.IsType<NorthGateScavengeTheme>(game.GetTheme());
+
+		game.PiecesMatched(99);
+		Assert.Null(game.GetSpecialPiece());
+		game.PiecesMatched(1);
+		ScavengeBoardPiece piece = game.GetSpecialPiece();
+		Assert.Equal("Rope", piece.typeName);
+		Assert.True(piece.isWinning);
+
+		game.CollectedWinningPiece(piece);
+		host.Execute("wait 1");
+		Assert.Equal("", host.Execute("tap Found it!"));
+		host.Execute("wait 2");
+		Assert.Equal("022", PageId());
+		Assert.True(EighthContinentBehaviour.INSTANCE.currentBookmark.GetInventory().Contains(EighthContinentInventoryItemFactory.ITEM_ID_ROPE));
+	}
+}
