@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// Journal 2's decryption module, shown under the entry: each tap on its button is one decryption
 /// attempt on the entry, after which the owner redraws the entry and spends the charge. Taps while

@@ -47,7 +47,7 @@ public class FightGameTests : IDisposable
 			}
 			Assert.Equal(Math.Max(0, bp), BodyPoints(host, opponent).bp);
 		}
-		Assert.NotNull(GameOver(host));
+		Assert.True(GameOver(host) != null, host.Execute("show"));
 	}
 
 	[Fact]
