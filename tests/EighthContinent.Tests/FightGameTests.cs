@@ -1,18 +1,15 @@
 using System;
 using System.IO;
 using System.Linq;
-using UnityEngine;
 using Xunit;
 
 public class FightGameTests : IDisposable
 {
 	readonly string prefsPath = Path.Combine(Path.GetTempPath(), "fightgame-" + Guid.NewGuid() + ".prefs");
-	readonly string pageId = "fight_test_" + Guid.NewGuid().ToString("N");
 
 	public void Dispose()
 	{
 		File.Delete(prefsPath);
-		File.Delete(Path.Combine(Resources.basePath, "pages", pageId + ".txt"));
 	}
 
 	// "Eliot: 20/25" gives (20, 25)
@@ -31,7 +28,7 @@ public class FightGameTests : IDisposable
 	// opponent's body points change by the events shown for it (capped at the maximum)
 	static void PlayOut(HostPlayer host, string opponent)
 	{
-		for (int round = 0; round < 60 && GameOver(host) == null; round++)
+		for (int round = 0; round < 300 && GameOver(host) == null; round++)
 		{
 			for (int i = 0; i < 12 && !host.Visible().Any(s => s.name == "Play card"); i++)
 			{
@@ -47,7 +44,7 @@ public class FightGameTests : IDisposable
 			}
 			Assert.Equal(Math.Max(0, bp), BodyPoints(host, opponent).bp);
 		}
-		Assert.True(GameOver(host) != null, host.Execute("show"));
+		Assert.NotNull(GameOver(host));
 	}
 
 	[Fact]
@@ -70,7 +67,7 @@ public class FightGameTests : IDisposable
 		Assert.Equal(left, Preferences.LoadMiniGamePracticeStats("fghtStats").bestScoreList[0]);
 	}
 
-	// a new game with the karate cards and the body points given, on a page holding the eliot fight
+	// a new game with the karate cards and the body points given, on page 054: the test fight with Eliot
 	HostPlayer StoryFight(int bodyPoints, bool skippingAllowed = false)
 	{
 		HostPlayer host = new HostPlayer(800, 480, prefsPath);
@@ -83,9 +80,7 @@ public class FightGameTests : IDisposable
 		EighthContinentBehaviour.INSTANCE.GoToPage("052");
 		EighthContinentBehaviour.INSTANCE.currentBookmark.SetMaxBodyPoints(bodyPoints);
 		EighthContinentBehaviour.INSTANCE.currentBookmark.SetCurrentBodyPoints(bodyPoints);
-		File.WriteAllText(Path.Combine(Resources.basePath, "pages", pageId + ".txt"),
-			"<pagelet name=\"fight\" classname=\"FightMiniGame\" fightId=\"eliot\" winPageId=\"056\" losePageId=\"055\"></pagelet>");
-		EighthContinentBehaviour.INSTANCE.GoToPage(pageId);
+		EighthContinentBehaviour.INSTANCE.GoToPage("054");
 		return host;
 	}
 
