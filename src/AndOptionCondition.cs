@@ -21,14 +21,6 @@ public class AndOptionCondition : OptionCondition
                 }
         }
         
-        public System.Collections.Generic.List<OptionCondition> optionConditionList
-        {
-                get
-                {
-                        return _optionConditionList;
-                }
-        }
-
         public bool IsMet (Bookmark bookmark)
         {
                 for (int i = 0; i < _optionConditionList.Count; i++)

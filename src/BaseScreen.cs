@@ -34,14 +34,21 @@ public abstract class BaseScreen : FContainer
 
 	protected void ShowContent()
 	{
+		ShowContent(false);
+	}
+
+	// keepDocument: the shown document and its pagelets carry on, in the other browser if the screen turned
+	protected void ShowContent(bool keepDocument)
+	{
 		EighthContinentBehaviour behaviour = EighthContinentBehaviour.INSTANCE;
 		FContainerBrowser orientationBrowser = UIConstants.IsLandscape() ? (FContainerBrowser)behaviour.doublePageBrowser : behaviour.singlePageBrowser;
 		if (browser != orientationBrowser)
 		{
 			if (browser != null)
 			{
-				// stops the pagelets of the browser put away
-				browser.SetContent("");
+				// the browser put away hands its pagelets on, or stops them
+				if (keepDocument) orientationBrowser.TakeContent(browser);
+				else browser.SetContent("");
 				browser.RemoveFromContainer();
 			}
 			browser = orientationBrowser;
@@ -53,9 +60,14 @@ public abstract class BaseScreen : FContainer
 			AddChild(SnowManager.INSTANCE);
 		}
 		browser.SetSize(UIConstants.GAME_WIDTH, UIConstants.GAME_HEIGHT, 0.04f, 0.04f, 0.04f, 0.06f);
-		browser.SetContent(GetContent());
-		AddPagelets();
+		if (!keepDocument)
+		{
+			browser.SetContent(GetContent());
+			AddPagelets();
+		}
 		browser.UpdateLayout();
+		// pagelets made while a dialog is open wait under it, as ShowDialog does with the others
+		if (behaviour.IsDialogOpen()) browser.SuspendPagelets();
 	}
 
 	/// <summary>
@@ -65,11 +77,19 @@ public abstract class BaseScreen : FContainer
 	{
 	}
 
+	/// <summary>
+	/// Whether a resize builds the document anew (its pagelets are made for the screen's size).
+	/// </summary>
+	protected virtual bool IsRebuiltOnResize()
+	{
+		return false;
+	}
+
 	protected void HandleResize(bool wasOrientationChange)
 	{
 		if (GetContent() != null)
 		{
-			ShowContent();
+			ShowContent(!IsRebuiltOnResize());
 		}
 	}
 

@@ -14,8 +14,6 @@ public class Button : FContainer, FSingleTouchableInterface
     public bool isEnabled = true;
     public event Action<Button> SignalRelease;
 
-    protected bool _isPressed;
-
     public Button(string elementName)
     {
         backgroundSprite = new FSprite(elementName);
@@ -93,6 +91,5 @@ public class Button : FContainer, FSingleTouchableInterface
     /// </summary>
     protected virtual void SetPressed(bool pressed)
     {
-        _isPressed = pressed;
     }
 }

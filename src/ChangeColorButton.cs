@@ -17,7 +17,6 @@ public class ChangeColorButton : Button
 
     protected override void SetPressed(bool pressed)
     {
-        base.SetPressed(pressed);
         backgroundSprite.color = pressed ? _downColor : _upColor;
     }
 }

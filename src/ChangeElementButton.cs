@@ -14,7 +14,6 @@ public class ChangeElementButton : Button
 
     protected override void SetPressed(bool pressed)
     {
-        base.SetPressed(pressed);
         backgroundSprite.SetElementByName(pressed ? _downElementName : _upElementName);
     }
 }

@@ -38,6 +38,9 @@ public abstract class FContainerBrowser : FContainer, Stylable, FSingleTouchable
 	protected Vector2 _touchStart;
 	// where a maximized pagelet goes back to
 	protected float _restoreX, _restoreY, _restoreScale;
+	// the pagelet maximized (or being minimized) and its tween
+	protected FContainerPagelet _maximizedPagelet;
+	protected GoTween _maximizeTween;
 
 	public FContainerBrowser(Style style)
 	{
@@ -101,6 +104,25 @@ public abstract class FContainerBrowser : FContainer, Stylable, FSingleTouchable
 		}
 	}
 
+	/// <summary>
+	/// Takes over the other browser's document with its started (and suspended) pagelets, as they
+	/// are, when the screen turns; lay it out with UpdateLayout.
+	/// </summary>
+	public void TakeContent(FContainerBrowser other)
+	{
+		StopPagelets();
+		ClearPages();
+		other.ClearPages();
+		other.RestoreMaximizedPagelet();
+		_document = other._document;
+		_currentPageIndex = other._currentPageIndex;
+		_startedPagelets = other._startedPagelets;
+		_suspendedPagelets = other._suspendedPagelets;
+		other._document = null;
+		other._startedPagelets = new List<FContainerPagelet>();
+		other._suspendedPagelets = new List<FContainerPagelet>();
+	}
+
 	public virtual void SetContentFromTextAsset(string textAssetResourceId, bool updateLayout = false)
 	{
 		SetContent((Resources.Load(textAssetResourceId) as TextAsset).text, updateLayout);
@@ -117,6 +139,7 @@ public abstract class FContainerBrowser : FContainer, Stylable, FSingleTouchable
 
 	public virtual void UpdateLayout()
 	{
+		RestoreMaximizedPagelet();
 		CalculateLineBreakSize();
 		ClearPages();
 		if (_document == null)
@@ -237,7 +260,8 @@ public abstract class FContainerBrowser : FContainer, Stylable, FSingleTouchable
 		_restoreX = pagelet.x;
 		_restoreY = pagelet.y;
 		_restoreScale = pagelet.scale;
-		Go.to(pagelet, 0.5f, config);
+		_maximizedPagelet = pagelet;
+		_maximizeTween = Go.to(pagelet, 0.5f, config);
 	}
 
 	public void MinimizePagelet(FContainerPagelet pagelet)
@@ -247,8 +271,21 @@ public abstract class FContainerBrowser : FContainer, Stylable, FSingleTouchable
 		config.floatProp("y", _restoreY);
 		config.floatProp("scale", _restoreScale);
 		config.setEaseType(GoEaseType.QuadOut);
-		config.onComplete(tween => pagelet.SetMaximized(false));
-		Go.to(pagelet, 0.5f, config);
+		config.onComplete(tween =>
+		{
+			_maximizedPagelet = null;
+			pagelet.SetMaximized(false);
+		});
+		_maximizeTween = Go.to(pagelet, 0.5f, config);
+	}
+
+	// a new layout puts the maximized pagelet back in its place at once
+	protected void RestoreMaximizedPagelet()
+	{
+		if (_maximizeTween != null) _maximizeTween.destroy();
+		if (_maximizedPagelet != null) _maximizedPagelet.SetMaximized(false);
+		_maximizedPagelet = null;
+		_maximizeTween = null;
 	}
 
 	protected string GetFontName(int flags)

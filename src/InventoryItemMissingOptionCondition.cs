@@ -6,10 +6,6 @@ public class InventoryItemMissingOptionCondition : OptionCondition {
 	public InventoryItemMissingOptionCondition(string inventoryItemId) {
 		_inventoryItemId = inventoryItemId;
 	}
-	public string inventoryItemId {
-		get { return _inventoryItemId; }
-		set { _inventoryItemId = value; }
-	}
 	public bool IsMet(Bookmark bookmark) {
 		return !bookmark.GetInventory().Contains(_inventoryItemId);
 	}

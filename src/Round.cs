@@ -103,7 +103,7 @@ public class Round
 
 	protected void ApplyEffect(Effect effect, Card card, Card opponentsCard)
 	{
-		RoundEvent roundEvent = new RoundEvent { card = card, effect = effect, description = Describe(effect), soundEffectResourceId = effect.soundEffectResourceId };
+		RoundEvent roundEvent = new RoundEvent { effect = effect, description = Describe(effect), soundEffectResourceId = effect.soundEffectResourceId };
 		if (effect.appliesTo == Effect.APPLIES_TO_SELF)
 		{
 			roundEvent.affectedParticipant = card.deck.owner;
@@ -132,7 +132,7 @@ public class Round
 	/// </summary>
 	protected void ResolveHit(Card card, Card opponentsCard)
 	{
-		RoundEvent roundEvent = new RoundEvent { card = card, affectedParticipant = opponentsCard.deck.owner };
+		RoundEvent roundEvent = new RoundEvent { affectedParticipant = opponentsCard.deck.owner };
 		int damage = card.GetDamageDealt(opponentsCard);
 
 		Effect effect = card.duringHitEffect;

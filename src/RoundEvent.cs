@@ -7,10 +7,6 @@ public class RoundEvent
 	public Participant affectedParticipant;
 	public int bodyPointEffect;
 	/// <summary>
-	/// The card that struck, or whose effect fired.
-	/// </summary>
-	public Card card;
-	/// <summary>
 	/// The effect behind the event; null for a hit no effect changed.
 	/// </summary>
 	public Effect effect;

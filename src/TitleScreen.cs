@@ -20,6 +20,12 @@ public class TitleScreen : BaseScreen
 		return "<document rightBackground=\"title\"><pagelet name=\"title\" classname=\"TitleSinglePagePagelet\"></pagelet>";
 	}
 
+	// the title pagelets are made for the screen's size and orientation
+	protected override bool IsRebuiltOnResize()
+	{
+		return true;
+	}
+
 	public override void GoToPage(string pageId)
 	{
 		if ("title".Equals(pageId))

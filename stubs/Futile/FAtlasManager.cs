@@ -9,19 +9,12 @@ public class FAtlasManager
 	public const float PLACEHOLDER_WIDTH = 256f;
 	public const float PLACEHOLDER_HEIGHT = 64f;
 
-	protected List<string> _atlasPaths = new List<string>();
-	protected List<string> _fontNames = new List<string>();
 	protected Dictionary<string, FAtlasElement> _elementsByName = new Dictionary<string, FAtlasElement>();
 
-	public void LoadAtlas(string atlasPath)
-	{
-		if (!_atlasPaths.Contains(atlasPath)) _atlasPaths.Add(atlasPath);
-	}
+	// the atlas and font files are missing: there is nothing to load
+	public void LoadAtlas(string atlasPath) {}
 
-	public void LoadFont(string name, string elementName, string configPath, float offsetX, float offsetY)
-	{
-		if (!_fontNames.Contains(name)) _fontNames.Add(name);
-	}
+	public void LoadFont(string name, string elementName, string configPath, float offsetX, float offsetY) {}
 
 	// one element a name, made on first use
 	public FAtlasElement GetElementWithName(string elementName)

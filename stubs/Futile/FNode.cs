@@ -47,14 +47,14 @@ public class FNode
 	// a point of this node's space in its container's space: scale, then rotate clockwise, then move
 	public Vector2 LocalToContainer(Vector2 p)
 	{
-		float r = _rotation * Mathf.Deg2Rad, c = Mathf.Cos(r), s = Mathf.Sin(r);
+		float r = _rotation * (float)System.Math.PI / 180f, c = Mathf.Cos(r), s = Mathf.Sin(r);
 		float u = p.x * _scaleX, v = p.y * _scaleY;
 		return new Vector2(_x + u * c + v * s, _y - u * s + v * c);
 	}
 
 	public Vector2 ContainerToLocal(Vector2 p)
 	{
-		float r = _rotation * Mathf.Deg2Rad, c = Mathf.Cos(r), s = Mathf.Sin(r);
+		float r = _rotation * (float)System.Math.PI / 180f, c = Mathf.Cos(r), s = Mathf.Sin(r);
 		float dx = p.x - _x, dy = p.y - _y;
 		return new Vector2((dx * c - dy * s) / _scaleX, (dx * s + dy * c) / _scaleY);
 	}

@@ -8,7 +8,7 @@ public class FScreen
 	public delegate void ScreenResizeDelegate(bool wasResizedDueToOrientationChange);
 	public event ScreenResizeDelegate SignalResize;
 
-	public float width, height, halfWidth, halfHeight;
+	public float width, height;
 	public float pixelWidth, pixelHeight;
 	public float displayScale;
 	public Vector2 origin;
@@ -64,8 +64,6 @@ public class FScreen
 		pixelHeight = Screen.height;
 		width = pixelWidth / displayScale;
 		height = pixelHeight / displayScale;
-		halfWidth = width / 2f;
-		halfHeight = height / 2f;
 		currentOrientation = pixelHeight > pixelWidth ? ScreenOrientation.Portrait : ScreenOrientation.LandscapeLeft;
 	}
 

@@ -1,13 +1,11 @@
 // Stands in for the Futile library: FTouch (one touch, its position in stage units), its phases and the
-// interfaces of the nodes that take touches (registered with Futile.touchManager).
+// interface of the nodes that take touches (registered with Futile.touchManager).
 
-public enum FTouchPhase { Began, Moved, Stationary, Ended, Canceled }
+public enum FTouchPhase { Began, Moved, Ended }
 
 public class FTouch
 {
-	public int fingerId;
 	public UnityEngine.Vector2 position;
-	public FTouchPhase phase;
 }
 
 // offered a touch that begins, the one drawn on top first (a node only while it is on the stage); returning true takes the touch, whose moves and end follow
@@ -17,10 +15,4 @@ public interface FSingleTouchableInterface
 	void HandleSingleTouchMoved(FTouch touch);
 	void HandleSingleTouchEnded(FTouch touch);
 	void HandleSingleTouchCanceled(FTouch touch);
-}
-
-// given every touch (a node only while it is on the stage)
-public interface FMultiTouchableInterface
-{
-	void HandleMultiTouch(FTouch[] touches);
 }

@@ -7,7 +7,6 @@ using UnityEngine;
 public class FTouchManager
 {
 	protected List<FSingleTouchableInterface> _singleTargets = new List<FSingleTouchableInterface>();
-	protected List<FMultiTouchableInterface> _multiTargets = new List<FMultiTouchableInterface>();
 	// the single-touch target that took the current touch
 	protected FSingleTouchableInterface _taker;
 	protected Vector2 _lastPosition;
@@ -18,8 +17,6 @@ public class FTouchManager
 		_singleTargets.Remove(target);
 		if (_taker == target) _taker = null;
 	}
-	public void AddMultiTouchTarget(FMultiTouchableInterface target) { if (!_multiTargets.Contains(target)) _multiTargets.Add(target); }
-	public void RemoveMultiTouchTarget(FMultiTouchableInterface target) { _multiTargets.Remove(target); }
 
 	// once a frame, from Futile's Update
 	public void Update()
@@ -28,7 +25,7 @@ public class FTouchManager
 		bool down = Input.GetMouseButtonDown(0), up = Input.GetMouseButtonUp(0);
 		if (down) Send(FTouchPhase.Began, position);
 		if (up) Send(FTouchPhase.Ended, position);
-		else if (!down && Input.GetMouseButton(0)) Send(position == _lastPosition ? FTouchPhase.Stationary : FTouchPhase.Moved, position);
+		else if (!down && Input.GetMouseButton(0) && position != _lastPosition) Send(FTouchPhase.Moved, position);
 		_lastPosition = position;
 	}
 
@@ -36,7 +33,6 @@ public class FTouchManager
 	{
 		FTouch touch = new FTouch();
 		touch.position = position;
-		touch.phase = phase;
 		if (phase == FTouchPhase.Began)
 		{
 			_taker = null;
@@ -50,11 +46,6 @@ public class FTouchManager
 			FSingleTouchableInterface taker = _taker;
 			if (phase == FTouchPhase.Ended) { _taker = null; taker.HandleSingleTouchEnded(touch); }
 			else if (phase == FTouchPhase.Moved) taker.HandleSingleTouchMoved(touch);
-		}
-		FTouch[] touches = new FTouch[] { touch };
-		foreach (FMultiTouchableInterface target in _multiTargets.ToArray())
-		{
-			if (!(target is FNode) || ((FNode)target).isOnStage) target.HandleMultiTouch(touches);
 		}
 	}
 

@@ -25,7 +25,6 @@ public class GoTween : AbstractGoTween {
 		delay = config.delay;
 		easeType = config.easeType;
 		specs = new List<GoTweenConfig.Prop>(config.props);
-		id = config.id;
 		onCompleteHandler = onComplete ?? config.onCompleteHandler;
 		autoRemoveOnComplete = true;
 		state = GoTweenState.Running;
@@ -46,7 +45,7 @@ public class GoTween : AbstractGoTween {
 		foreach (var spec in specs) {
 			var p = Find(target.GetType(), spec.name);
 			if (p == null || p.PropertyType != (spec.isColor ? typeof(Color) : typeof(float))) {
-				Debug.LogWarning("could not find property " + spec.name + " on " + target.GetType().Name);
+				Debug.Log("warning: could not find property " + spec.name + " on " + target.GetType().Name);
 				continue;
 			}
 			var r = new Running { spec = spec, property = p };
@@ -66,9 +65,10 @@ public class GoTween : AbstractGoTween {
 		float e = done ? 1f : GoEasing.Ease(easeType, t / duration);
 		foreach (var r in running) {
 			if (r.spec.isColor) {
-				Color end = r.spec.endColor;
-				if (r.spec.isRelative) end = new Color(r.startColor.r + end.r, r.startColor.g + end.g, r.startColor.b + end.b, r.startColor.a + end.a);
-				r.property.SetValue(target, Color.LerpUnclamped(r.startColor, end, e));
+				// d: the change from the start value to the end
+				Color s = r.startColor, d = r.spec.endColor;
+				if (!r.spec.isRelative) d = new Color(d.r - s.r, d.g - s.g, d.b - s.b, d.a - s.a);
+				r.property.SetValue(target, new Color(s.r + d.r * e, s.g + d.g * e, s.b + d.b * e, s.a + d.a * e));
 			} else {
 				float end = r.spec.isRelative ? r.startFloat + r.spec.endFloat : r.spec.endFloat;
 				r.property.SetValue(target, r.startFloat + (end - r.startFloat) * e);

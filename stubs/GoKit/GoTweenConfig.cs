@@ -14,12 +14,11 @@ public class GoTweenConfig {
 
 	internal readonly List<Prop> props = new List<Prop>();
 	internal Action<AbstractGoTween> onCompleteHandler;
-	public float delay;
-	public GoEaseType easeType = GoEaseType.Linear;
-	public int id;
+	internal float delay;
+	internal GoEaseType easeType = GoEaseType.Linear;
 
 	GoTweenConfig Add(Prop p) {
-		if (props.Exists(q => q.name == p.name)) Debug.LogWarning("tween property " + p.name + " already set in this config");
+		if (props.Exists(q => q.name == p.name)) Debug.Log("warning: tween property " + p.name + " already set in this config");
 		else props.Add(p);
 		return this;
 	}

@@ -228,6 +228,8 @@ public class HostPlayer {
 			try { Console.Write(host.Execute(line)); }
 			catch (Exception e) { Console.Error.WriteLine("error: " + e); }
 		}
+		// the player writes PlayerPrefs to disk however it ends, as Unity does on quitting
+		PlayerPrefs.Save();
 		return 0;
 	}
 }

@@ -2,6 +2,5 @@
 namespace UnityEngine {
 	public static class Debug {
 		public static void Log(object message) => System.Console.Error.WriteLine(message);
-		public static void LogWarning(object message) => System.Console.Error.WriteLine("warning: " + message);
 	}
 }

@@ -17,6 +17,8 @@ public class BrowserTests
 		public override void HandleUpdate() { updated++; }
 		public override void Stop() { stopped++; }
 		public override void Resume() { base.Resume(); resumed++; }
+		public bool? maximized;
+		public override void SetMaximized(bool value) { base.SetMaximized(value); maximized = value; }
 	}
 
 	// a host (not started) whose stage holds a single-page browser of 400x300
@@ -95,6 +97,25 @@ public class BrowserTests
 		Assert.EndsWith("After", text);
 		HostPlayer.Shown icon = host.Visible().First(s => s.name == "book_1_icon");
 		Assert.True(icon.center.x > 100);
+	}
+
+	[Fact]
+	public void ARelayoutWhileMaximizingPutsThePageletBackAndTellsIt()
+	{
+		SinglePageBrowser browser;
+		HostPlayer host = NewHost(out browser);
+		CountingPagelet pagelet = new CountingPagelet();
+		browser.SetContent("<p>One</p>");
+		browser.AddPagelet(pagelet);
+		browser.UpdateLayout();
+		float x = pagelet.x, scale = pagelet.scale;
+		browser.MaximizePagelet(pagelet);
+		host.RunFrames(5);
+		browser.UpdateLayout();
+		host.RunFrames(30);
+		Assert.Equal(false, pagelet.maximized);
+		Assert.Equal(x, pagelet.x);
+		Assert.Equal(scale, pagelet.scale);
 	}
 
 	[Fact]

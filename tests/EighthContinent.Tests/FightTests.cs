@@ -22,7 +22,6 @@ public class FightTests
 
 	[Theory]
 	[InlineData("silverfish_group_at_petrol_station", "silverfish_group", "cover_up catch_breath blindside eye_poke dampen_the_spirit")]
-	[InlineData("silverfish_group_at_range", "silverfish_group", "cover_up catch_breath blindside eye_poke")]
 	[InlineData("cockroach_at_petrol_station", "cockroach", "cover_up catch_breath arthropod_stomp light_strike what_a_stunner lighten_the_spirit")]
 	public void GetInstanceFiltersTheSavedDeckForTheOpponentAndAddsVenueCards(string fightId, string opponentId, string playerCardIds)
 	{

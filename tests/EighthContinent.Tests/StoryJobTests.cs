@@ -41,6 +41,16 @@ public class StoryJobTests : IDisposable
 	}
 
 	[Fact]
+	public void TurningTheScreenKeepsThePagesPagelets() {
+		HostPlayer host = Started();
+		foreach (string label in new[] { "New game", "Choose your bookmark slot...", "Slot 4" }) host.Execute("tap " + label);
+		host.Execute("size 480 800");
+		Assert.Equal("", host.Execute("tap Begin your adventure..."));
+		Assert.Equal(3, Preferences.GetContinueBookmarkSlotIndex());
+		Assert.True(Preferences.IsBookmarkSlotUsed(3));
+	}
+
+	[Fact]
 	public void StartBook2ReachesPage005WithItsPopup() {
 		HostPlayer host = NewGame();
 		host.Execute("tap Start Book 2 straight away?");
