@@ -2,51 +2,20 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The scavenge board: size x size cells of 40 units centred on the board's origin, cell [0, 0] at
-/// the bottom left. Tap a piece, then a neighbour, to swap them; a line of three or more of one
-/// type is removed and the pieces above fall, else the two swap back. A special piece is
-/// collected when it reaches the bottom row.
+/// The scavenge board: a line of three or more of one type is removed and the pieces above fall,
+/// else the two swapped pieces swap back. A special piece is collected when it reaches the bottom
+/// row. The pieces are null after they are discarded; the board is busy from a move until it has
+/// settled with nothing left to remove or collect.
 /// </summary>
-public class ScavengeBoard : FContainer, FSingleTouchableInterface
+public class ScavengeBoard : SwapPieceBoard<ScavengeBoardPiece>
 {
-	public const float CELL_SIZE = 40;
-	/// <summary>
-	/// Units a second that pieces move at when swapping or falling.
-	/// </summary>
-	public const float PIECE_SPEED = 320;
-	
-	protected int _size;
-	protected float _halfSize;
 	protected ScavengeMiniGame _parent;
 	protected ScavengeTheme _theme;
 	protected int _difficulty;
-	
-	protected FContainer _pieceLayer;
-	/// <summary>
-	/// Null until filled and after the pieces are discarded.
-	/// </summary>
-	protected ScavengeBoardPiece[,] _pieces;
-	
-	protected ScavengeBoardPiece _selectedPiece;
-	protected int _selectedColumn;
-	protected int _selectedRow;
-	
-	/// <summary>
-	/// The last swap, undone if it makes no line once the pieces arrive.
-	/// </summary>
-	protected bool _swapPending;
-	protected int _swapColumn1, _swapRow1, _swapColumn2, _swapRow2;
-	
-	/// <summary>
-	/// True from a move until the board has settled with nothing left to remove or collect.
-	/// </summary>
-	protected bool _busy;
 	protected bool _isPaused;
 	
-	public ScavengeBoard(int size, ScavengeMiniGame parent)
+	public ScavengeBoard(int size, ScavengeMiniGame parent) : base(size)
 	{
-		_size = size;
-		_halfSize = size * CELL_SIZE * 0.5f;
 		_parent = parent;
 		_theme = parent.GetTheme();
 		_difficulty = parent.GetDifficulty();
@@ -68,20 +37,7 @@ public class ScavengeBoard : FContainer, FSingleTouchableInterface
 			}
 		}
 		
-		_pieceLayer = new FContainer();
 		AddChild(_pieceLayer);
-	}
-	
-	public override void HandleAddedToStage()
-	{
-		base.HandleAddedToStage();
-		Futile.touchManager.AddSingleTouchTarget(this);
-	}
-	
-	public override void HandleRemovedFromStage()
-	{
-		Futile.touchManager.RemoveSingleTouchTarget(this);
-		base.HandleRemovedFromStage();
 	}
 	
 	/// <summary>
@@ -111,7 +67,7 @@ public class ScavengeBoard : FContainer, FSingleTouchableInterface
 	/// </summary>
 	public void DiscardPieces()
 	{
-		Deselect();
+		Select(null, 0, 0);
 		_pieceLayer.RemoveAllChildren();
 		_pieces = null;
 		_swapPending = false;
@@ -139,22 +95,7 @@ public class ScavengeBoard : FContainer, FSingleTouchableInterface
 		{
 			return;
 		}
-		
-		bool moving = false;
-		float step = PIECE_SPEED * Time.deltaTime;
-		for (int column = 0; column < _size; column++)
-		{
-			for (int row = 0; row < _size; row++)
-			{
-				ScavengeBoardPiece piece = _pieces[column, row];
-				piece.Update();
-				piece.x = MoveTowards(piece.x, GetCellX(column), step);
-				piece.y = MoveTowards(piece.y, GetCellY(row), step);
-				moving |= piece.x != GetCellX(column) || piece.y != GetCellY(row);
-			}
-		}
-		
-		if (!moving && _busy)
+		if (!MovePieces() && _busy)
 		{
 			Resolve();
 		}
@@ -287,135 +228,41 @@ public class ScavengeBoard : FContainer, FSingleTouchableInterface
 		piece.RemoveFromContainer();
 	}
 	
-	/// <summary>
-	/// Drops the pieces into the gaps below them and brings new ones in from above the board.
-	/// </summary>
 	protected void Refill()
 	{
-		Deselect();
-		for (int column = 0; column < _size; column++)
-		{
-			int row = 0;
-			for (int fromRow = 0; fromRow < _size; fromRow++)
-			{
-				if (_pieces[column, fromRow] != null)
-				{
-					_pieces[column, row] = _pieces[column, fromRow];
-					if (fromRow != row)
-					{
-						_pieces[column, fromRow] = null;
-					}
-					row++;
-				}
-			}
-			for (int newPieceIndex = 0; row < _size; row++, newPieceIndex++)
-			{
-				ScavengeBoardPiece piece = _parent.GetSpecialPiece();
-				if (piece == null)
-				{
-					piece = _theme.GeneratePiece(_difficulty);
-				}
-				AddPiece(piece, column, row, _halfSize + (newPieceIndex + 0.5f) * CELL_SIZE);
-			}
-		}
+		Select(null, 0, 0);
+		DropPieces();
 		_busy = true;
 	}
 	
-	protected void AddPiece(ScavengeBoardPiece piece, int column, int row, float y)
+	protected override ScavengeBoardPiece CreatePiece()
 	{
-		// Piece art is 128 units across.
-		piece.scale = CELL_SIZE / 128f;
-		piece.x = GetCellX(column);
-		piece.y = y;
-		_pieces[column, row] = piece;
-		_pieceLayer.AddChild(piece);
+		ScavengeBoardPiece piece = _parent.GetSpecialPiece();
+		return piece != null ? piece : _theme.GeneratePiece(_difficulty);
 	}
 	
-	protected void SwapPieces(int column1, int row1, int column2, int row2)
+	protected override void UpdatePiece(ScavengeBoardPiece piece)
 	{
-		ScavengeBoardPiece piece = _pieces[column1, row1];
-		_pieces[column1, row1] = _pieces[column2, row2];
-		_pieces[column2, row2] = piece;
-		_busy = true;
+		piece.Update();
 	}
 	
-	protected void Deselect()
+	protected override bool IsAcceptingMoves()
+	{
+		return !_isPaused && _parent.GetState() == ScavengeMiniGame.STATE_GAME_IN_PROGRESS;
+	}
+	
+	protected override void Select(ScavengeBoardPiece piece, int column, int row)
 	{
 		if (_selectedPiece != null)
 		{
 			_selectedPiece.isSelected = false;
-			_selectedPiece = null;
 		}
-	}
-	
-	protected float GetCellX(int column)
-	{
-		return (column + 0.5f) * CELL_SIZE - _halfSize;
-	}
-	
-	protected float GetCellY(int row)
-	{
-		return (row + 0.5f) * CELL_SIZE - _halfSize;
-	}
-	
-	protected static float MoveTowards(float value, float target, float step)
-	{
-		return Mathf.Abs(target - value) <= step ? target : value + Mathf.Clamp(target - value, -step, step);
-	}
-	
-	/// <summary>
-	/// Takes every touch on the board, so a tap here never turns the page. It acts only while the
-	/// game is in progress, unpaused and the board has settled.
-	/// </summary>
-	public bool HandleSingleTouchBegan(FTouch touch)
-	{
-		Vector2 touchPosition = GlobalToLocal(touch.position);
-		int column = Mathf.FloorToInt((touchPosition.x + _halfSize) / CELL_SIZE);
-		int row = Mathf.FloorToInt((touchPosition.y + _halfSize) / CELL_SIZE);
-		if (!IsAncestryVisible() || column < 0 || row < 0 || column >= _size || row >= _size)
+		_selectedPiece = piece;
+		_selectedColumn = column;
+		_selectedRow = row;
+		if (piece != null)
 		{
-			return false;
-		}
-		if (_pieces == null || _busy || _isPaused || _parent.GetState() != ScavengeMiniGame.STATE_GAME_IN_PROGRESS)
-		{
-			return true;
-		}
-		
-		ScavengeBoardPiece piece = _pieces[column, row];
-		if (_selectedPiece != null && Mathf.Abs(column - _selectedColumn) + Mathf.Abs(row - _selectedRow) == 1)
-		{
-			Deselect();
-			SwapPieces(_selectedColumn, _selectedRow, column, row);
-			_swapPending = true;
-			_swapColumn1 = _selectedColumn;
-			_swapRow1 = _selectedRow;
-			_swapColumn2 = column;
-			_swapRow2 = row;
-		}
-		else if (_selectedPiece == piece)
-		{
-			Deselect();
-		}
-		else
-		{
-			Deselect();
-			_selectedPiece = piece;
-			_selectedColumn = column;
-			_selectedRow = row;
 			piece.isSelected = true;
 		}
-		return true;
-	}
-	
-	public void HandleSingleTouchMoved(FTouch touch)
-	{
-	}
-	
-	public void HandleSingleTouchEnded(FTouch touch)
-	{
-	}
-	
-	public void HandleSingleTouchCanceled(FTouch touch)
-	{
 	}
 }
