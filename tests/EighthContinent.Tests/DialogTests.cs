@@ -3,24 +3,11 @@ using System.IO;
 using System.Linq;
 using Xunit;
 
-public class DialogTests : IDisposable
+public class DialogTests : HostTest
 {
-	readonly string prefsPath = Path.Combine(Path.GetTempPath(), "dialogs-" + Guid.NewGuid() + ".prefs");
-
-	public void Dispose() { File.Delete(prefsPath); }
-
-	HostPlayer Started() {
-		HostPlayer host = new HostPlayer(800, 480, prefsPath);
-		host.Start();
-		return host;
-	}
-
-	// title → New game → continue slot 1 → page 001
+	// page 001 in continue slot 1
 	HostPlayer NewGame() {
-		HostPlayer host = Started();
-		foreach (string label in new[] { "New game", "Choose your bookmark slot...", "Slot 1", "Begin your adventure..." }) {
-			Assert.Equal("", host.Execute("tap " + label));
-		}
+		HostPlayer host = NewGame("Slot 1");
 		host.Execute("wait 4");   // the toast's gone
 		return host;
 	}

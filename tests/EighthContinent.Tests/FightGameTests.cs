@@ -3,15 +3,8 @@ using System.IO;
 using System.Linq;
 using Xunit;
 
-public class FightGameTests : IDisposable
+public class FightGameTests : HostTest
 {
-	readonly string prefsPath = Path.Combine(Path.GetTempPath(), "fightgame-" + Guid.NewGuid() + ".prefs");
-
-	public void Dispose()
-	{
-		File.Delete(prefsPath);
-	}
-
 	// "Eliot: 20/25" gives (20, 25)
 	static (int bp, int max) BodyPoints(HostPlayer host, string shortName)
 	{

@@ -2,12 +2,8 @@ using System;
 using System.IO;
 using Xunit;
 
-public class PdaTests : IDisposable
+public class PdaTests : HostTest
 {
-	readonly string prefsPath = Path.Combine(Path.GetTempPath(), "pda-" + Guid.NewGuid() + ".prefs");
-
-	public void Dispose() { File.Delete(prefsPath); }
-
 	EighthContinentBookmark Bookmark { get { return EighthContinentBehaviour.INSTANCE.currentBookmark; } }
 
 	// the test bookmark (with the "pda" flag) saved in slot 0, continued from the title, PDA opened
@@ -26,11 +22,7 @@ public class PdaTests : IDisposable
 
 	[Fact]
 	public void Page010GivesThePdaWhichOpensAndCloses() {
-		HostPlayer host = new HostPlayer(800, 480, prefsPath);
-		host.Start();
-		foreach (string label in new[] { "New game", "Choose your bookmark slot...", "Slot 2", "Begin your adventure..." }) {
-			host.Execute("tap " + label);
-		}
+		HostPlayer host = NewGame();
 		Assert.DoesNotContain("\"PDA\"", host.Execute("show"));
 		EighthContinentBehaviour.INSTANCE.GoToPage("010");
 		Assert.Contains("\"Body 25/50\"", host.Execute("show"));

@@ -2,26 +2,8 @@ using System;
 using System.IO;
 using Xunit;
 
-public class StoryJobTests : IDisposable
+public class StoryJobTests : HostTest
 {
-	readonly string prefsPath = Path.Combine(Path.GetTempPath(), "story-" + Guid.NewGuid() + ".prefs");
-
-	public void Dispose() { File.Delete(prefsPath); }
-
-	HostPlayer Started() {
-		HostPlayer host = new HostPlayer(800, 480, prefsPath);
-		host.Start();
-		return host;
-	}
-
-	// title → New game → slot → initials → page 001
-	HostPlayer NewGame() {
-		HostPlayer host = Started();
-		foreach (string label in new[] { "New game", "Choose your bookmark slot...", "Slot 2", "Begin your adventure..." }) {
-			Assert.Equal("", host.Execute("tap " + label));
-		}
-		return host;
-	}
 
 	[Fact]
 	public void StartShowsTheTitleMenu() {

@@ -2,21 +2,8 @@ using System;
 using System.IO;
 using Xunit;
 
-public class StoryPagesTests : IDisposable
+public class StoryPagesTests : HostTest
 {
-	readonly string prefsPath = Path.Combine(Path.GetTempPath(), "storypages-" + Guid.NewGuid() + ".prefs");
-
-	public void Dispose() { File.Delete(prefsPath); }
-
-	// title → New game → slot → initials → page 001
-	HostPlayer NewGame() {
-		HostPlayer host = new HostPlayer(800, 480, prefsPath);
-		host.Start();
-		foreach (string label in new[] { "New game", "Choose your bookmark slot...", "Slot 2", "Begin your adventure..." }) {
-			Assert.Equal("", host.Execute("tap " + label));
-		}
-		return host;
-	}
 
 	// the game pagelet the page shows
 	static T Game<T>(HostPlayer host) where T : FNode {
