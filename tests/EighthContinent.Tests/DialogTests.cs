@@ -17,6 +17,12 @@ public class DialogTests : HostTest
 		return host.Visible().SkipWhile(s => s.kind != "label" || s.name != label).FirstOrDefault(s => s.kind == "sprite" && s.name == sprite);
 	}
 
+	// a checkbox floats on its label's line
+	static HostPlayer.Shown SpriteBeside(HostPlayer host, string label, string sprite) {
+		var line = host.Visible().First(s => s.kind == "label" && s.name == label).bounds;
+		return host.Visible().FirstOrDefault(s => s.kind == "sprite" && s.name == sprite && s.center.y > line.yMin && s.center.y < line.yMax);
+	}
+
 	static void Tap(HostPlayer host, HostPlayer.Shown shown) {
 		host.Execute(FormattableString.Invariant($"tap {shown.center.x} {shown.center.y}"));
 	}
@@ -26,8 +32,8 @@ public class DialogTests : HostTest
 		HostPlayer host = Started();
 		Preferences.SetMuteMusic(true);
 		host.Execute("tap Settings");
-		Assert.NotNull(SpriteAfter(host, "Mute music", "tick"));
-		Tap(host, SpriteAfter(host, "Mute music", "checkbox"));
+		Assert.NotNull(SpriteBeside(host, "Mute music", "tick"));
+		Tap(host, SpriteBeside(host, "Mute music", "checkbox"));
 		HostPlayer.Shown handle = SpriteAfter(host, "Music volume", "slider_handle");
 		host.Execute(FormattableString.Invariant($"drag {handle.center.x} {handle.center.y} {handle.center.x + 100} {handle.center.y}"));
 		host.Execute("key Escape");   // closes the dialog
