@@ -43,11 +43,11 @@ public class DeckSizedFContainer : SizedFContainer {
         _cardAngleList = new List<float>();
 
         // Angles spread evenly from -45 to +45 degrees, one per card. With 5 cards the increment
-        // is 90 / 4 = 22.5, giving -45, -22.5, 0, 22.5 and 45.
+        // is 90 / 4 = 22.5, giving -45, -22.5, 0, 22.5 and 45. A single card sits at 0.
         List<Card> cards = _deck.GetCardList();
         float cardAngleIncrement = 90.0f / (cards.Count - 1);
         for (int i = 0; i < cards.Count; i++) {
-            _cardAngleList.Add(-45f + (i * cardAngleIncrement));
+            _cardAngleList.Add(cards.Count == 1 ? 0f : -45f + (i * cardAngleIncrement));
         }
 
         CreateAndAddChildren();

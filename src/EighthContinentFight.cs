@@ -332,9 +332,7 @@ public class EighthContinentFight : Fight {
 	static protected EighthContinentFight CreateFight_leader_boy_2() {
 		EighthContinentFight instance = new EighthContinentFight();
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
-		// Looks up the opponent participant under the first leader boy ID, while the venue and AI
-		// settings differ from that fight.
-		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_LEADER_BOY);
+		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_LEADER_BOY_2);
 		instance.venue = EighthContinentVenue.GetInstance("default");
 		instance.opponentAI = new ThinkingFightAI(80, 1);
 

@@ -70,9 +70,8 @@ public partial class EighthContinentStory : Story
 
 		// Any one of the four visits is enough to route to 295.
 		page.AddOption("Go to the Mess, as you've been asked?", "295", new OrOptionCondition ( new PageVisitedOptionCondition ( "227" ), new PageVisitedOptionCondition ( "228" ), new PageVisitedOptionCondition ( "275" ), new PageVisitedOptionCondition ( "297" ) ));
-        // This is an OR of "not visited" checks, so it holds unless all four pages were visited.
-        // Both Mess options can therefore show at once.
-        page.AddOption("Go to the Mess, as you've been asked?", "297", new OrOptionCondition ( new PageNotVisitedOptionCondition ( "227" ), new PageNotVisitedOptionCondition ( "228" ), new PageNotVisitedOptionCondition ( "275" ), new PageNotVisitedOptionCondition ( "297" ) ));
+        // The complement of the option above: none of the four pages visited.
+        page.AddOption("Go to the Mess, as you've been asked?", "297", new AndOptionCondition ( new PageNotVisitedOptionCondition ( "227" ), new PageNotVisitedOptionCondition ( "228" ), new PageNotVisitedOptionCondition ( "275" ), new PageNotVisitedOptionCondition ( "297" ) ));
         // Has no condition, so the page always keeps this way out.
         page.AddOption("Drop the act, but stay on this floor?", "296");
 

@@ -554,9 +554,8 @@ public partial class EighthContinentStory : Story {
 		// it, so those options are not offered again afterwards.
 		page_374.AddPageVisitAction(new RemoveInventoryItemPageVisitAction(EighthContinentInventoryItemFactory.ITEM_ID_CLEANERS_NOTE));
         page_374.AddOption("Will you offer him some food?", "375", new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_PROVISIONS));
-        // This option is gated on holding the Hack metal item, while page 376 deducts one from
-        // cash.
-        page_374.AddOption("Will you offer him a piece of Hack?", "376", new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_HACK_METAL));
+        // Hack is cash, and page 376 deducts one from it.
+        page_374.AddOption("Will you offer him a piece of Hack?", "376", new CashMoreThanOptionCondition(0));
         page_374.AddOption("Will you give this up, cut your losses, and head back to the lift?", "210");
 		return page_374;
 	}

@@ -21,9 +21,10 @@ public class FightTests
 	}
 
 	[Theory]
-	[InlineData("silverfish_group_at_petrol_station", "silverfish_group", "cover_up catch_breath blindside eye_poke dampen_the_spirit")]
-	[InlineData("cockroach_at_petrol_station", "cockroach", "cover_up catch_breath arthropod_stomp light_strike what_a_stunner lighten_the_spirit")]
-	public void GetInstanceFiltersTheSavedDeckForTheOpponentAndAddsVenueCards(string fightId, string opponentId, string playerCardIds)
+	[InlineData("silverfish_group_at_petrol_station", "silverfish_group", 40, "cover_up catch_breath blindside eye_poke dampen_the_spirit")]
+	[InlineData("cockroach_at_petrol_station", "cockroach", 40, "cover_up catch_breath arthropod_stomp light_strike what_a_stunner lighten_the_spirit")]
+	[InlineData("leader_boy_2", "leader_boy", 40, "cover_up catch_breath")]   // the rematch: leader_boy_2 reports the first leader boy's id
+	public void GetInstanceFiltersTheSavedDeckForTheOpponentAndAddsVenueCards(string fightId, string opponentId, int opponentBodyPoints, string playerCardIds)
 	{
 		EighthContinentBehaviour.INSTANCE = new EighthContinentBehaviour();
 		EighthContinentBookmark bookmark = EighthContinentBehaviour.INSTANCE.currentBookmark = EighthContinentBehaviour.INSTANCE.CreateNewBookmark();
@@ -39,6 +40,7 @@ public class FightTests
 		Assert.Equal(new[] { 25, 50 }, new[] { fight.player.bodyPoints, fight.player.maxBodyPoints });
 		Assert.Equal(6, bookmark.deck.GetCardCount());
 		Assert.Equal(opponentId, fight.opponent.id);
+		Assert.Equal(opponentBodyPoints, fight.opponent.maxBodyPoints);
 		Assert.NotEqual(0, fight.opponent.deck.GetCardCount());
 		Assert.Same(fight.opponent, fight.opponent.deck.owner);
 	}

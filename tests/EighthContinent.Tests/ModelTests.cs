@@ -53,9 +53,13 @@ public class ModelTests : IDisposable
 		bm.SetCurrentBodyPoints(39);
 		Assert.Equal("1078 2122", Shown("1206", bm));
 
-		Assert.DoesNotContain("295", Shown("282", bm));
+		Assert.Equal("297 296", Shown("282", bm));
 		bm.RecordPageVisited("275");
-		Assert.Contains("295", Shown("282", bm));
+		Assert.Equal("295 296", Shown("282", bm));
+
+		Assert.Equal("210", Shown("374", bm));
+		bm.SetCash(1);
+		Assert.Equal("376 210", Shown("374", bm));
 	}
 
 	[Fact]

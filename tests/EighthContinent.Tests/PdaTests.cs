@@ -74,6 +74,14 @@ public class PdaTests : HostTest
 		foreach (string card in new[] { "Palm Heel Strike", "Side Kick", "Hook Kick", "Cover Up", "Catch Breath" }) {
 			Assert.Contains("\"" + card + "\"", screen);
 		}
+		// a deck of one card shows it at a real position
+		host.Execute("tap 90 215");   // back to the PDA's home
+		Bookmark.deck = new EighthContinentDeck();
+		Bookmark.deck.Add("catch_breath");
+		host.Execute("tap Combat Cards");
+		screen = host.Execute("show");
+		Assert.Contains("\"Catch Breath\"", screen);
+		Assert.DoesNotContain("NaN", screen);
 	}
 
 	[Fact]
