@@ -8,6 +8,12 @@ public class TitleScreen : BaseScreen
 	public override void Start()
 	{
 		base.Start();
+		// the title runs on the title bookmark, as at start, and Continue needs a used slot
+		EighthContinentBehaviour.INSTANCE.currentBookmark = Preferences.LoadTitleBookmark();
+		if (!Preferences.IsBookmarkSlotUsed(Preferences.GetContinueBookmarkSlotIndex()))
+		{
+			Preferences.SetContinueBookmarkSlotIndex(-1);
+		}
 		ShowContent();
 	}
 

@@ -48,6 +48,14 @@ public class StoryJobTests : HostTest
 		host.Execute("tap Continue...");
 		Assert.Contains("\"Persuade Mum you'll be ok!\"", host.Execute("show"));
 		Assert.Equal("005", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+		// the title runs on its own bookmark again: the Extras page leaves the game's alone
+		Preferences.SetCompleted(true);
+		foreach (string command in new[] { "key Escape", "tap Return to title", "tap Extras", "tap Return to title", "tap Continue..." }) host.Execute(command);
+		Assert.Equal("005", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+		// an abandoned slot page leaves Continue disabled
+		foreach (string command in new[] { "key Escape", "tap Return to title", "tap New game", "tap Choose your bookmark slot...", "key Escape", "tap Return to title" }) host.Execute(command);
+		Assert.Equal(-1, Preferences.GetContinueBookmarkSlotIndex());
+		Assert.Contains("sprite option_button_disabled at (200.0, 200.0)", host.Execute("show"));
 	}
 
 	[Fact]
