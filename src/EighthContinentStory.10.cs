@@ -80,8 +80,8 @@ public partial class EighthContinentStory : Story
 	}
 
 	/// <summary>
-	/// The epilogue offers no options, so it ends the run. It sets the "deathepilogue" flag for
-	/// code outside this class to read.
+	/// The epilogue offers no options; its content offers the continue slot's checkpoint, if any.
+	/// It sets the "deathepilogue" flag for code outside this class to read.
 	/// </summary>
 	protected EighthContinentPage CreatePage_503()
 	{

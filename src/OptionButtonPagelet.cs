@@ -83,7 +83,7 @@ public class OptionButtonPagelet : FContainerPagelet, OptionSelector
         AddChild(button);
     }
 
-    protected void HandleButtonSignalRelease(Button button)
+    protected virtual void HandleButtonSignalRelease(Button button)
     {
         if (optionSelectionListener != null)
         {

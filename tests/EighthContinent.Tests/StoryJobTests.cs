@@ -67,6 +67,22 @@ public class StoryJobTests : HostTest
 	}
 
 	[Fact]
+	public void AfterADeathTheEpilogueOffersTheCheckpoint() {
+		HostPlayer host = NewGame();
+		EighthContinentBehaviour.INSTANCE.GoToPage("087");
+		EighthContinentBehaviour.INSTANCE.currentBookmark.SetCurrentMindPoints(7);
+		// 101 is the checkpoint "Chapter 4"; 102 mind +1, the sewer outlet 115 mind -8: death 337, then 503
+		foreach (string option in new[] { "Continue on to The Chasm?", "Will you take the path", "negotiate the descent", "sewer outlet", "Your adventure is over." }) {
+			Assert.Equal("", host.Execute("tap " + option));
+		}
+		Assert.Equal("503", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+		Assert.Contains("label \"Chapter 4\"", host.Execute("show"));
+		host.Execute("tap Chapter 4");
+		Assert.Equal("101", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+		Assert.Equal(7, EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentMindPoints());
+	}
+
+	[Fact]
 	public void ReachingTheEndUnlocksExtras() {
 		HostPlayer host = NewGame();
 		EighthContinentBehaviour.INSTANCE.GoToPage("title");
