@@ -48,6 +48,14 @@ public class StoryJobTests : HostTest
 		host.Execute("tap Continue...");
 		Assert.Contains("\"Persuade Mum you'll be ok!\"", host.Execute("show"));
 		Assert.Equal("005", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+		// the title runs on its own bookmark again: the Extras page leaves the game's alone
+		Preferences.SetCompleted(true);
+		foreach (string command in new[] { "key Escape", "tap Return to title", "tap Extras", "tap Return to title", "tap Continue..." }) host.Execute(command);
+		Assert.Equal("005", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+		// an abandoned slot page leaves Continue disabled
+		foreach (string command in new[] { "key Escape", "tap Return to title", "tap New game", "tap Choose your bookmark slot...", "key Escape", "tap Return to title" }) host.Execute(command);
+		Assert.Equal(-1, Preferences.GetContinueBookmarkSlotIndex());
+		Assert.Contains("sprite option_button_disabled at (200.0, 200.0)", host.Execute("show"));
 	}
 
 	[Fact]
@@ -56,6 +64,22 @@ public class StoryJobTests : HostTest
 		EighthContinentBehaviour.INSTANCE.GoToPage("498");   // Rock Melter: body -40
 		Assert.Equal("2015", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
 		Assert.Contains("\"Your adventure is over.\"", host.Execute("show"));
+	}
+
+	[Fact]
+	public void AfterADeathTheEpilogueOffersTheCheckpoint() {
+		HostPlayer host = NewGame();
+		EighthContinentBehaviour.INSTANCE.GoToPage("087");
+		EighthContinentBehaviour.INSTANCE.currentBookmark.SetCurrentMindPoints(7);
+		// 101 is the checkpoint "Chapter 4"; 102 mind +1, the sewer outlet 115 mind -8: death 337, then 503
+		foreach (string option in new[] { "Continue on to The Chasm?", "Will you take the path", "negotiate the descent", "sewer outlet", "Your adventure is over." }) {
+			Assert.Equal("", host.Execute("tap " + option));
+		}
+		Assert.Equal("503", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+		Assert.Contains("label \"Chapter 4\"", host.Execute("show"));
+		host.Execute("tap Chapter 4");
+		Assert.Equal("101", EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId());
+		Assert.Equal(7, EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentMindPoints());
 	}
 
 	[Fact]
