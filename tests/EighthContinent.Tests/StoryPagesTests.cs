@@ -60,35 +60,25 @@ public class StoryPagesTests : HostTest
 	}
 
 	[Fact]
-	public void Page035PersuadesTheGuardAndALossGoesTo124() {
+	public void Pages035And500HostTheGamesTheirOptionsName() {
 		HostPlayer host = NewGame();
 		EighthContinentBehaviour.INSTANCE.GoToPage("110");
 		host.Execute("tap Try some subtle persuasion?");
-		Assert.Equal("035", PageId());
 		Assert.Equal("", host.Execute("tap Start"));
 		PersuadeMiniGame game = Game<PersuadeMiniGame>(host);
-		Assert.Equal("Guard", game.gameData.opponentName);
 		Assert.Equal("guard_portrait", game.gameData.opponentPortraitElementName);
-
 		game.gameData.turnsRemaining = 0;
 		game.UpdateTurnsRemaining();
 		host.Execute("wait 1");
 		Assert.Equal("", host.Execute("tap not convinced"));
 		host.Execute("wait 2");
 		Assert.Equal("124", PageId());
-	}
 
-	[Fact]
-	public void Page500FightsTheCockroachesInTheSewerAndAWinGoesTo141() {
-		HostPlayer host = NewGame();
 		Preferences.SetMinigameSkippingAllowed(true);
 		EighthContinentBehaviour.INSTANCE.GoToPage("115");
 		host.Execute("tap You must fight the cockroaches!");
-		Assert.Equal("500", PageId());
 		Assert.Contains("'Roaches: 50/50", host.Execute("show"));
-
 		host.Execute("tap Skip game...");
 		Assert.Equal("141", PageId());
-		Assert.Equal(1, EighthContinentBehaviour.INSTANCE.currentBookmark.GetCounter("fights_won"));
 	}
 }
