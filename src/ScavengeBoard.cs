@@ -5,7 +5,8 @@ using UnityEngine;
 /// The scavenge board: a line of three or more of one type is removed and the pieces above fall,
 /// else the two swapped pieces swap back. A special piece is collected when it reaches the bottom
 /// row. The pieces are null after they are discarded; the board is busy from a move until it has
-/// settled with nothing left to remove or collect.
+/// settled with nothing left to remove or collect and a move to make: a board left with no swap
+/// that makes a line has its ordinary pieces re-rolled in place.
 /// </summary>
 public class ScavengeBoard : SwapPieceBoard<ScavengeBoardPiece>
 {
@@ -41,25 +42,74 @@ public class ScavengeBoard : SwapPieceBoard<ScavengeBoardPiece>
 	}
 	
 	/// <summary>
-	/// Fills every cell from the theme, re-rolling any piece that would complete a line.
+	/// Fills every cell from the theme, re-rolling any piece that would complete a line. The board
+	/// then settles as after a move, so it gets a move if it has none.
 	/// </summary>
 	public void FillWithoutMatches()
 	{
 		DiscardPieces();
 		_pieces = new ScavengeBoardPiece[_size, _size];
+		RollOrdinaryPieces();
+		_busy = true;
+	}
+	
+	/// <summary>
+	/// Rolls each empty cell and ordinary piece anew from the theme in place, re-rolling any piece
+	/// that would complete a line; the special pieces stay where they are.
+	/// </summary>
+	protected void RollOrdinaryPieces()
+	{
 		for (int column = 0; column < _size; column++)
 		{
 			for (int row = 0; row < _size; row++)
 			{
+				ScavengeBoardPiece oldPiece = _pieces[column, row];
+				if (oldPiece != null && oldPiece.isSpecial)
+				{
+					continue;
+				}
 				ScavengeBoardPiece piece = _theme.GeneratePiece(_difficulty);
 				while ((column >= 2 && IsSameType(piece, _pieces[column - 1, row]) && IsSameType(piece, _pieces[column - 2, row]))
 					|| (row >= 2 && IsSameType(piece, _pieces[column, row - 1]) && IsSameType(piece, _pieces[column, row - 2])))
 				{
 					piece = _theme.GeneratePiece(_difficulty);
 				}
+				if (oldPiece != null)
+				{
+					oldPiece.RemoveFromContainer();
+				}
 				AddPiece(piece, column, row, GetCellY(row));
 			}
 		}
+	}
+	
+	/// <summary>
+	/// Whether a swap of two neighbours makes a line.
+	/// </summary>
+	protected bool HasMove()
+	{
+		for (int column = 0; column < _size; column++)
+		{
+			for (int row = 0; row < _size; row++)
+			{
+				for (int direction = 0; direction < 2; direction++)
+				{
+					int column2 = column + 1 - direction;
+					int row2 = row + direction;
+					if (column2 < _size && row2 < _size)
+					{
+						SwapPieces(column, row, column2, row2);
+						bool madeLine = FindLines().Count > 0;
+						SwapPieces(column, row, column2, row2);
+						if (madeLine)
+						{
+							return true;
+						}
+					}
+				}
+			}
+		}
+		return false;
 	}
 	
 	/// <summary>
@@ -86,7 +136,8 @@ public class ScavengeBoard : SwapPieceBoard<ScavengeBoardPiece>
 	
 	/// <summary>
 	/// Moves the pieces on towards their cells; once all have arrived, removes lines, undoes a swap
-	/// that made none, or collects a special piece from the bottom row.
+	/// that made none, collects a special piece from the bottom row, or re-rolls a board with no
+	/// move.
 	/// </summary>
 	public void HandleUpdate()
 	{
@@ -145,6 +196,10 @@ public class ScavengeBoard : SwapPieceBoard<ScavengeBoardPiece>
 					Refill();
 					return;
 				}
+			}
+			while (!HasMove())
+			{
+				RollOrdinaryPieces();
 			}
 			_busy = false;
 		}

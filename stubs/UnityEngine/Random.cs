@@ -1,7 +1,9 @@
-// Stand-in for UnityEngine.Random: one global generator; int Range excludes max, float Range includes both ends.
+// Stand-in for UnityEngine.Random: one global generator, InitState seeds it; int Range excludes max, float Range includes both ends.
 namespace UnityEngine {
 	public static class Random {
-		static readonly System.Random generator = new System.Random();
+		static System.Random generator = new System.Random();
+
+		public static void InitState(int seed) => generator = new System.Random(seed);
 
 		public static int Range(int min, int max) => max <= min ? min : generator.Next(min, max);
 

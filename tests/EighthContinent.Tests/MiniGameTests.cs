@@ -7,9 +7,10 @@ using Xunit;
 
 public class MiniGameTests
 {
-	// the boards are random (the Random stand-in takes no seed): the tests find their moves on them
+	// the boards are random, from a seeded generator so that each run plays the same games: the tests find their moves on them
 	static HostPlayer StartAtExtras()
 	{
+		UnityEngine.Random.InitState(1);
 		HostPlayer host = new HostPlayer(800, 480, Path.GetTempFileName());
 		Preferences.SetCompleted(true);
 		host.Start();
@@ -119,6 +120,46 @@ public class MiniGameTests
 		Assert.DoesNotContain(host.Visible(), s => s.node.container?.container is ScavengeBoardPiece);
 		host.Tap(host.Visible().Last(s => s.name == "Bad luck!" || s.name.StartsWith("New best")).center);
 		Assert.Equal("Played: 1", Label(host, "Played:").name);
+	}
+
+	// a board on which no swap makes a line, with special pieces at (2, 3) and (5, 6); it has yet to settle
+	class LockedBoard : ScavengeBoard
+	{
+		public ScavengeBoardPiece[,] pieces => _pieces;
+
+		public LockedBoard(ScavengeMiniGame parent) : base(8, parent)
+		{
+			_pieces = new ScavengeBoardPiece[8, 8];
+			for (int c = 0; c < 8; c++) for (int r = 0; r < 8; r++)
+				AddPiece(ScavengeBoardPiece.GetBoardPiece(new[] { "Brick", "Rags", "Rubble" }[(c + 2 * r) % 3], (c, r) is (2, 3) or (5, 6), false), c, r, GetCellY(r));
+			_busy = true;
+		}
+
+		// the ordinary pieces' kinds by cell; special pieces are -1, which fits no kind
+		public int[,] Kinds()
+		{
+			List<string> names = pieces.Cast<ScavengeBoardPiece>().Where(p => !p.isSpecial).Select(p => p.typeName).Distinct().ToList();
+			int[,] kinds = new int[8, 8];
+			for (int c = 0; c < 8; c++) for (int r = 0; r < 8; r++) kinds[c, r] = pieces[c, r].isSpecial ? -1 : names.IndexOf(pieces[c, r].typeName);
+			return kinds;
+		}
+	}
+
+	[Fact]
+	public void ScavengeBoardThatSettlesWithNoMoveRerollsItsOrdinaryPieces()
+	{
+		HostPlayer host = StartAtExtras();
+		TapButton(host, Label(host, "Easy"));
+		host.Execute("tap Start!");
+		LockedBoard board = new LockedBoard((ScavengeMiniGame)Board<ScavengeBoardPiece>(host).Values.First().piece.container.container.container.container);
+		ScavengeBoardPiece[] special = { board.pieces[2, 3], board.pieces[5, 6] };
+		Assert.Empty(Moves(board.Kinds(), 99));
+
+		board.HandleUpdate();
+		Assert.Equal(special, new[] { board.pieces[2, 3], board.pieces[5, 6] });
+		int[,] kinds = board.Kinds();
+		Assert.NotEmpty(Moves(kinds, 99));
+		Assert.All(Enumerable.Range(0, 64), i => Assert.True(Run((c, r) => kinds[c, r], i / 8, i % 8, 1, 0, 99).Count < 3 && Run((c, r) => kinds[c, r], i / 8, i % 8, 0, 1, 99).Count < 3));
 	}
 
 	// the opponent's levels by type, from the rows "Logic: strong" and so on
