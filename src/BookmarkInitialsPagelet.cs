@@ -27,7 +27,7 @@ public class BookmarkInitialsPagelet : FContainerPagelet {
     protected void CreateAndAddChildren() {
         for(int i = 0; i < 3; i++) {
             // The three columns sit at x = -150, 0 and 150.
-            x = -150 + i * 150;
+            float x = -150 + i * 150;
             upButtons[i] = new ChangeColorButton(_style.arrowUpElementName, _style.color, _style.pressedColor);
             upButtons[i].x = x;
             upButtons[i].y = 175;
