@@ -99,6 +99,9 @@ public class DeckSizedFContainer : SizedFContainer {
             config.floatProp("y", -160.0f + (60.0f * Mathf.Cos(_cardAngleList[_selectedCardIndex] / Vector2Utils.RADIANS_TO_DEGREES)));
             config.floatProp("rotation", _cardAngleList[_selectedCardIndex]);
             config.floatProp("scale", 0.15f);
+            if (index == -1) {
+                config.onComplete(AnimationComplete);
+            }
             Go.to(card.container, 0.3f, config);
         }
 
@@ -113,8 +116,8 @@ public class DeckSizedFContainer : SizedFContainer {
             config.floatProp("y", 30.0f);
             config.floatProp("rotation", 0.0f);
             config.floatProp("scale", 0.7f);
-            // Only the forward tween clears _isAnimating, so completion of the return tween alone
-            // does not end the animating state.
+            // The forward tween clears _isAnimating. The return tween clears it only when no card
+            // is selected afterwards.
             config.onComplete(AnimationComplete);
             Go.to(card.container, 0.3f, config);
         }
