@@ -21,11 +21,12 @@ public class EighthContinentInventory : Inventory {
 		PlayerPrefsSerializationUtils.SaveIntList(keyPrefix, "itemCountList", itemCountList);
 	}
 	/// <summary>
-	/// Only _itemIdList is cleared here; _slotList is appended to, so loading into an inventory
-	/// that already has slots adds to them.
+	/// Both _itemIdList and _slotList are cleared here, so loading replaces any slots the
+	/// inventory already has.
 	/// </summary>
 	public override void Load (string keyPrefix) {
 		_itemIdList.Clear();
+		_slotList.Clear();
 		List<int> itemCountList = new List<int>();
 		PlayerPrefsSerializationUtils.LoadStringList(keyPrefix, "itemIdList", _itemIdList);
 		PlayerPrefsSerializationUtils.LoadIntList(keyPrefix, "itemCountList", itemCountList);
