@@ -661,7 +661,7 @@ public partial class EighthContinentStory : Story
 	{
 		EighthContinentPage eighthContinentPage = new EighthContinentPage("573");
 		eighthContinentPage.AddOption("\"Who kidnapped my brother in the first place?\"", "572", new PageNotVisitedOptionCondition("572"));
-		eighthContinentPage.AddOption("\"But why were my brother and parents separated?\"", "576", new PageVisitedOptionCondition("573"));
+		eighthContinentPage.AddOption("\"But why were my brother and parents separated?\"", "576", new PageVisitedOptionCondition("572"));
 		return eighthContinentPage;
 	}
 }
