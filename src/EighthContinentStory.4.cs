@@ -987,7 +987,7 @@ public partial class EighthContinentStory : Story {
 		
 		newPage.AddOption("Say, \"I'm Silvio? I'm here for the weapons testing.\"", "274", new PageVisitedOptionCondition("037"));
 		
-		newPage.AddOption("Say, \"Listen to me. I'm the new caretaker, and someone's nicked my mop. Some first day.\"", "225", new PageVisitedOptionCondition("208"));
+		newPage.AddOption("Say, \"Listen to me. I'm the new caretaker, and someone's nicked my mop. Some first day.\"", "276", new PageVisitedOptionCondition("208"));
 		
 		newPage.AddOption("Say, \"It doesn't matter who I am. I've got some extremely urgent news for the General.\"", "225");
 		
