@@ -53,6 +53,7 @@ public partial class EighthContinentStory : Story
 		
 		page.AddPageVisitAction(new AlterMindPageVisitAction(5));
 		page.AddPageVisitAction(new AlterBodyPageVisitAction(2));
+		page.AddPageVisitAction(new AddToCounterPageVisitAction("fights_won", 1));
 		
 		// The cabin options form a sequence. 030 is offered until it has been visited. After that,
 		// 034 is offered until 033 has been visited. The "get out" option is always shown, so the
