@@ -86,8 +86,8 @@ public class PdaJournal1PageSizedFContainer : SizedFContainer
             oldEntryGoTweenConfig.floatProp("alpha", 0);
             oldEntryGoTweenConfig.onComplete(DisappearPageComplete);
             oldEntryGoTweenConfig.setEaseType(GoEaseType.Linear);
-            // The old page only fades to alpha 0 and scaleX 0; DisappearPageComplete clears the
-            // flag but never removes it from the container.
+            // The old page fades to alpha 0 and scaleX 0; DisappearPageComplete clears the
+            // flag and removes it from the container.
             Go.to(oldEntryPage, 0.25f, oldEntryGoTweenConfig);
         }
 
@@ -269,6 +269,11 @@ public class PdaJournal1PageSizedFContainer : SizedFContainer
 
     protected void DisappearPageComplete(AbstractGoTween tween)
     {
+        if(oldEntryPage != null)
+        {
+            oldEntryPage.RemoveFromContainer();
+            oldEntryPage = null;
+        }
         entryTweening = false;
     }
 }
