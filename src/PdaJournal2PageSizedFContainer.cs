@@ -695,6 +695,7 @@ public class PdaJournal2PageSizedFContainer : SizedFContainer
 
     protected void DisappearPageComplete(AbstractGoTween tween)
     {
+        if(oldEntryPage != null) oldEntryPage.RemoveFromContainer();
         entryTweening = false;
     }
 }
