@@ -171,6 +171,7 @@ public partial class EighthContinentStory : Story {
 	protected EighthContinentPage CreatePage_2195() {
 		EighthContinentPage page = new EighthContinentPage ("2195");
 		page.AddPageVisitAction (new AlterMindPageVisitAction (2));
+		page.AddPageVisitAction (new AddToCounterPageVisitAction ("persuades_won", 1));
 		page.AddOption ("The lift doors open.", "210");
 		return page;
 	}

@@ -142,6 +142,7 @@ public partial class EighthContinentStory : Story {
 	protected EighthContinentPage CreatePage_2169() {
 		EighthContinentPage page = new EighthContinentPage("2169");
 		page.AddPageVisitAction(new AlterMindPageVisitAction(5));
+		page.AddPageVisitAction(new AddToCounterPageVisitAction("fights_won", 1));
 		// No condition. This page always leads into the lair at 2171.
 		page.AddOption("Scavenge the silverfish lair?", "2171");
 		page.AddOption("Scavenge The Range arena instead?", "1334", new PageNotVisitedOptionCondition("1334"));
