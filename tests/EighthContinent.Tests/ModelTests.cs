@@ -60,6 +60,13 @@ public class ModelTests : IDisposable
 		Assert.Equal("210", Shown("374", bm));
 		bm.SetCash(1);
 		Assert.Equal("376 210", Shown("374", bm));
+
+		bm.RecordPageVisited("573");   // the page being shown is already visited
+		Assert.Equal("572", Shown("573", bm));
+		bm.RecordPageVisited("572");
+		Assert.Equal("576", Shown("573", bm));
+		bm.RecordPageVisited("208");
+		Assert.Equal("217 276 225", Shown("219", bm));
 	}
 
 	[Fact]
