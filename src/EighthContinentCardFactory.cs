@@ -196,7 +196,7 @@ public class EighthContinentCardFactory : CardFactory
     {
         // Fields not set in the initializer keep the EighthContinentCard defaults; this card sets
         // no cooldown, maxUses, label or effect.
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_KICKBOXING_FORWARD_JAB,
             name = "Forward Jab",
@@ -207,12 +207,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/human_face_punch",
             school = 0
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_kickboxing_front_kick()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_KICKBOXING_FRONT_KICK,
             name = "Front Kick",
@@ -224,12 +223,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/kick_2",
             school = 0
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_kickboxing_shin_block()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_KICKBOXING_SHIN_BLOCK,
             name = "Shin Block",
@@ -246,12 +244,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new SlowerEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_kickboxing_roundhouse()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_KICKBOXING_ROUNDHOUSE,
             name = "Roundhouse",
@@ -271,12 +268,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_kickboxing_sweep_kick()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_KICKBOXING_SWEEP_KICK,
             name = "Sweep Kick",
@@ -295,12 +291,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_karate_palm_heel_strike()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_KARATE_PALM_HEEL_STRIKE,
             name = "Palm Heel Strike",
@@ -312,12 +307,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/human_face_punch",
             school = 1
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_karate_side_kick()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_KARATE_SIDE_KICK,
             name = "Side Kick",
@@ -330,12 +324,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/kick_2",
             school = 1
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_karate_close_handed_block()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_KARATE_CLOSE_HANDED_BLOCK,
             name = "Close Handed Block",
@@ -354,12 +347,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new SlowerEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_karate_hook_kick()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_KARATE_HOOK_KICK,
             name = "Hook Kick",
@@ -378,12 +370,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/woosh_3",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_karate_yaritama_throw()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_KARATE_YARITAMA_THROW,
             name = "Yaritama Throw",
@@ -402,12 +393,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_street_fighting_one_two()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_STREET_FIGHTING_ONE_TWO,
             name = "The Ol' One-Two",
@@ -426,12 +416,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/woosh_3",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_street_fighting_boot()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_STREET_FIGHTING_BOOT,
             name = "Boot in the Chops",
@@ -444,12 +433,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/kick_1",
             school = 2
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_street_fighting_wuss()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_STREET_FIGHTING_WUSS,
             name = "Wuss Out",
@@ -467,12 +455,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/thump",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_street_fighting_flying_kick()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_STREET_FIGHTING_FLYING_KICK,
             name = "Flying Kick",
@@ -491,12 +478,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_cover_up()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_COVER_UP,
             name = "Cover Up",
@@ -512,12 +498,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AlwaysEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_catch_breath()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_CATCH_BREATH,
             name = "Catch Breath",
@@ -534,12 +519,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new FasterEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_wild_punch()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_WILD_PUNCH,
             name = "Wild Punch",
@@ -557,12 +541,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/woosh_3",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_grapple()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_GRAPPLE,
             name = "Grapple",
@@ -579,12 +562,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new BlockFullAttackCondition(true),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_knuckle_sandwich()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_KNUCKLE_SANDWICH,
             name = "Knuckle Sandwich",
@@ -604,12 +586,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_automaton()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_AUTOMATON,
             name = "Automaton",
@@ -629,12 +610,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AlwaysEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_speedy_jab()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_SPEEDY_JAB,
             name = "Speedy Jab",
@@ -652,85 +632,72 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AlwaysEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_arthropod_stomp()
     {
         // Stats and effects for this card come from the ArthropodStompCard class.
-        EighthContinentCard protoType = new ArthropodStompCard();
-        return protoType;
+        return new ArthropodStompCard();
     }
 
     protected static EighthContinentCard CreateCard_go_for_the_gaps()
     {
-        EighthContinentCard protoType = new GoForTheGapsCard();
-        return protoType;
+        return new GoForTheGapsCard();
     }
 
     protected static EighthContinentCard CreateCard_insect_repellent()
     {
-        EighthContinentCard protoType = new InsectRepellentCard();
-        return protoType;
+        return new InsectRepellentCard();
     }
 
     protected static EighthContinentCard CreateCard_eye_poke()
     {
-        EighthContinentCard protoType = new EyePokeCard();
-        return protoType;
+        return new EyePokeCard();
     }
 
     protected static EighthContinentCard CreateCard_blindside()
     {
-        EighthContinentCard protoType = new BlindsideCard();
-        return protoType;
+        return new BlindsideCard();
     }
 
     protected static EighthContinentCard CreateCard_evade_the_fangs()
     {
-        EighthContinentCard protoType = new EvadeTheFangsCard();
-        return protoType;
+        return new EvadeTheFangsCard();
     }
 
     protected static EighthContinentCard CreateCard_feeler_sweep()
     {
-        EighthContinentCard protoType = new FeelerSweepCard();
-        return protoType;
+        return new FeelerSweepCard();
     }
 
     protected static EighthContinentCard CreateCard_light_strike()
     {
-        EighthContinentCard protoType = new LightStrikeCard();
-        return protoType;
+        return new LightStrikeCard();
     }
 
     protected static EighthContinentCard CreateCard_ghost_the_machine()
     {
-        EighthContinentCard protoType = new GhostTheMachineCard();
-        return protoType;
+        return new GhostTheMachineCard();
     }
 
     protected static EighthContinentCard CreateCard_cyclops_blinded()
     {
-        EighthContinentCard protoType = new CyclopsBlindedCard();
-        return protoType;
+        return new CyclopsBlindedCard();
     }
 
     protected static EighthContinentCard CreateCard_insect_wrangler()
     {
-        EighthContinentCard protoType = new InsectWranglerCard();
-        return protoType;
+        return new InsectWranglerCard();
     }
 
     protected static EighthContinentCard CreateCard_arthropod_armour()
     {
-        EighthContinentCard protoType = new ArthropodArmourCard();
-        return protoType;
+        return new ArthropodArmourCard();
     }
 
     protected static EighthContinentCard CreateCard_winston()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_WINSTON,
             name = "Win",
@@ -751,12 +718,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/thump",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_brick_throw()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_BRICK_THROW,
             name = "Brick Throw",
@@ -776,12 +742,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new FasterEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_stone_throw()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_STONE_THROW,
             name = "Stone Throw",
@@ -801,12 +766,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new FasterEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_fetid_flow()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_FETID_FLOW,
             name = "Fetid Flow",
@@ -826,12 +790,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AlwaysEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_pipe_slam()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_PIPE_SLAM,
             name = "Pipe Slam",
@@ -851,12 +814,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AlwaysEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_kiss_the_bucket()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_KISS_THE_BUCKET,
             name = "Kiss the Bucket",
@@ -878,12 +840,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AlwaysEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_dampen_the_spirit()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_DAMPEN_THE_SPIRIT,
             name = "Dampen the Spirit",
@@ -903,12 +864,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AsFastAsEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_what_a_stunner()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_WHAT_A_STUNNER,
             name = "What a Stunner",
@@ -930,12 +890,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AlwaysEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_lighten_the_spirit()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_LIGHTEN_THE_SPIRIT,
             name = "Lighten the Spirit",
@@ -957,12 +916,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AsFastAsEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_true_grit()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_TRUE_GRIT,
             name = "True Grit",
@@ -981,12 +939,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AsFastAsEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_tea_off()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_TEA_OFF,
             name = "Tea Off",
@@ -1006,12 +963,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new FasterEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_gentle_cuff()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_GENTLE_CUFF,
             name = "Gentle Cuff",
@@ -1023,12 +979,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/human_face_punch",
             school = 4
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_body_check()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_BODY_CHECK,
             name = "Body Check",
@@ -1046,12 +1001,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new FasterEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_galloping_trample()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_GALLOPING_TRAMPLE,
             name = "Galloping Trample",
@@ -1072,12 +1026,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/woosh_3",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_tail_bristle_sweep()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_TAIL_BRISTLE_SWEEP,
             name = "Tail Bristle Sweep",
@@ -1098,12 +1051,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
    protected static EighthContinentCard CreateCard_armour_bash()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_ARMOUR_BASH,
             name = "Armour Bash",
@@ -1117,12 +1069,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/block",
             school = 4
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_harvester()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_HARVESTER,
             name = "Harvester",
@@ -1135,12 +1086,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/bite_2",
             school = 4
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_armoured_hunker()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_ARMOURED_HUNKER,
             name = "Armoured Hunker",
@@ -1153,12 +1103,11 @@ public class EighthContinentCardFactory : CardFactory
             cooldown = 1,
             school = 4
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_infectious_bite()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_INFECTIOUS_BITE,
             name = "Infectious Bite",
@@ -1178,12 +1127,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/squirt",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_quick_nip()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_QUICK_NIP,
             name = "Quick Nip",
@@ -1193,12 +1141,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/bite_2",
             school = 4
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_savage_bite()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_SAVAGE_BITE,
             name = "Savage Bite",
@@ -1208,12 +1155,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/bite_2",
             school = 4
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_lumbering_thump()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_LUMBERING_THUMP,
             name = "Lumbering Thump",
@@ -1233,12 +1179,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_head_butt()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_HEAD_BUTT,
             name = "Head Butt",
@@ -1256,12 +1201,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new TookDamageEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_dazing_uppercut()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_DAZING_UPPERCUT,
             name = "Dazing Uppercut",
@@ -1279,12 +1223,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new FasterEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_dodge()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_DODGE,
             name = "Dodge",
@@ -1301,12 +1244,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/woosh_3",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_pincer_movement()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_PINCER_MOVEMENT,
             name = "Pincer Movement",
@@ -1328,12 +1270,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/thump",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_slink_in_the_dark()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_SLINK_IN_THE_DARK,
             name = "Slink in the Dark",
@@ -1352,12 +1293,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new FasterEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_blind_swipe()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_BLIND_SWIPE,
             name = "Blind Swipe",
@@ -1370,12 +1310,11 @@ public class EighthContinentCardFactory : CardFactory
             hitSoundEffectResourceId = "sounds/human_face_punch",
             school = 4
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_flailing_kick()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_FLAILING_KICK,
             name = "Flailing Kick",
@@ -1396,12 +1335,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_body_slam()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_BODY_SLAM,
             name = "Body Slam",
@@ -1419,12 +1357,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_fist_flurry()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_FIST_FLURRY,
             name = "Fist Flurry",
@@ -1443,12 +1380,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_hail_of_junk()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_HAIL_OF_JUNK,
             name = "Junk Hail",
@@ -1467,12 +1403,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AsFastAsEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_spiteful_kick()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_SPITEFUL_KICK,
             name = "Spiteful Kick",
@@ -1491,12 +1426,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/Game_Bone_Cruch",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_arm_crush()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_ARM_CRUSH,
             name = "Arm Crush",
@@ -1516,12 +1450,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/Game_Bone_Cruch",
             },
         };
-        return protoType;
     }
 
      protected static EighthContinentCard CreateCard_torso_pivot_strike()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_TORSO_PIVOT_STRIKE,
             name = "Torso Pivot Strike",
@@ -1541,12 +1474,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/Game_Bone_Cruch",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_metal_block()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_METAL_BLOCK,
             name = "Metal Block",
@@ -1565,12 +1497,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/large_metal_drum_impact_version_2",
             },
         };
-        return protoType;
     }
 
       protected static EighthContinentCard CreateCard_crushing_clasp()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_CRUSHING_CLASP,
             name = "Crushing Clasp",
@@ -1583,12 +1514,11 @@ public class EighthContinentCardFactory : CardFactory
             attackSoundEffectResourceId = "sounds/Smooth_Machine_Pressure_Releaese_4",
             school = 4,
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_hammer_time()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_HAMMER_TIME,
             name = "Hammer Time",
@@ -1607,12 +1537,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/woosh_3",
             },
         };
-        return protoType;
     }
 
      protected static EighthContinentCard CreateCard_leg_flurry()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_LEG_FLURRY,
             name = "Leg Flurry",
@@ -1631,12 +1560,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/thump",
             },
         };
-        return protoType;
     }
 
      protected static EighthContinentCard CreateCard_straight_leg_jab()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_STRAIGHT_LEG_JAB,
             name = "Straight Leg Jab",
@@ -1653,12 +1581,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new FasterEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_hovering_dodge()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_HOVERING_DODGE,
             name = "Hovering Dodge",
@@ -1675,12 +1602,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AsFastAsEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_savage_sting()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_SAVAGE_STING,
             name = "Savage Sting",
@@ -1699,12 +1625,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/block",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_hook_and_flip()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_HOOK_AND_FLIP,
             name = "Hook and Flip",
@@ -1724,12 +1649,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_wasp_wingman()
     {
-        EighthContinentCard protoType = new EighthContinentCard
+        return new EighthContinentCard
         {
             id = CARD_ID_WASP_WINGMAN,
             name = "Wasp Wingman",
@@ -1740,12 +1664,11 @@ public class EighthContinentCardFactory : CardFactory
             maxUses = 2,
             attackSoundEffectResourceId = "sounds/bee_fly_by",
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_smothering_swarm()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_SMOTHERING_SWARM,
             name = "Smothering Swarm",
@@ -1763,12 +1686,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AlwaysEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_leg_chomp()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_LEG_CHOMP,
             name = "Leg Chomp",
@@ -1785,12 +1707,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AgainstLegAttackEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_blood_suck()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_BLOOD_SUCK,
             name = "Blood Suck",
@@ -1807,12 +1728,11 @@ public class EighthContinentCardFactory : CardFactory
                 condition = new AlwaysEffectCondition(),
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_pincer_swipe()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_PINCER_SWIPE,
             name = "Pincer Swipe",
@@ -1830,12 +1750,11 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 
     protected static EighthContinentCard CreateCard_tip_and_trample()
     {
-        EighthContinentCard protoType = new EighthContinentCard()
+        return new EighthContinentCard()
         {
             id = CARD_ID_TIP_AND_TRAMPLE,
             name = "Tip and Trample",
@@ -1854,6 +1773,5 @@ public class EighthContinentCardFactory : CardFactory
                 soundEffectResourceId = "sounds/fall_down_1",
             },
         };
-        return protoType;
     }
 }
