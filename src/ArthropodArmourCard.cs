@@ -7,10 +7,10 @@ public class ArthropodArmourCard : EighthContinentCard
         label = "Arthropod\nArmour";
         description = "Your home-made armour will both\nprotect and repel!";
         cardDescription = "Your home-made\narmour will both\nprotect and repel!";
-        type = 2;
+        type = TYPE_ENEMY_SPECIFIC;
         damage = 0;
         protection = 6;
-        speed = 3;
+        speed = SPEED_FAST;
         maxUses = 2;
         cooldown = 3;
         hitSoundEffectResourceId = "sounds/thump";
@@ -19,7 +19,7 @@ public class ArthropodArmourCard : EighthContinentCard
 
         // After the hit, the opponent's card speed drops by one, unconditionally.
         afterHitEffect = new Effect();
-        afterHitEffect.appliesTo = 3;
+        afterHitEffect.appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD;
         afterHitEffect.result = new AlterCardSpeedEffectResult(-1, "opponent's");
         afterHitEffect.condition = new AlwaysEffectCondition();
     }

@@ -7,17 +7,17 @@ public class ArthropodStompCard : EighthContinentCard
         label = "Arthropod\nStomp";
         description = "A stunning stomp that can nullify your\nopponent's strike, if you're fast enough!";
         cardDescription = "A stunning stomp\nthat can nullify\nyour opponent's\nstrike!";
-        type = 2;
+        type = TYPE_ENEMY_SPECIFIC;
         damage = 6;
         protection = 0;
-        speed = 2;
+        speed = SPEED_MEDIUM;
         maxUses = 2;
         cooldown = 3;
         hitSoundEffectResourceId = "sounds/bite_1";
 
         // The stun fully cancels the opponent's damage, but only when this card is faster.
         duringHitEffect = new Effect();
-        duringHitEffect.appliesTo = 0;
+        duringHitEffect.appliesTo = Effect.APPLIES_TO_SELF;
         duringHitEffect.result = new ReduceDamageEffectResult(100, "Stun opponent;\navoiding all damage");
         duringHitEffect.condition = new FasterEffectCondition();
     }

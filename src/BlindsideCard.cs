@@ -7,10 +7,10 @@ public class BlindsideCard : EighthContinentCard
         name = "Blindside";
         description = "Use the poor silverfish vision to get a free strike.";
         cardDescription = "Use the poor silverfish\nvision to get a free strike.";
-        type = 2;
+        type = TYPE_ENEMY_SPECIFIC;
         damage = 2;
         protection = 0;
-        speed = 2;
+        speed = SPEED_MEDIUM;
         maxUses = 2;
         cooldown = 4;
 
@@ -20,7 +20,7 @@ public class BlindsideCard : EighthContinentCard
         // Incoming damage is always fully negated, whatever the speed. This pays for only 2 damage
         // and a 4-turn cooldown.
         duringHitEffect = new Effect();
-        duringHitEffect.appliesTo = 0;
+        duringHitEffect.appliesTo = Effect.APPLIES_TO_SELF;
         duringHitEffect.result = new ReduceDamageEffectResult(100, "Keep out of\nsight; avoid all damage");
         duringHitEffect.condition = new AlwaysEffectCondition();
     }

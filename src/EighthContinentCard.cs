@@ -18,8 +18,8 @@ public class EighthContinentCard : SizedFContainerCard
     /// </summary>
     public EighthContinentCard() : base()
     {
-        _maxUses = -1;
-        _remainingUses = -1;
+        _maxUses = INFINITE;
+        _remainingUses = INFINITE;
         _cooldown = 0;
         _cooldownRemaining = 0;
     }

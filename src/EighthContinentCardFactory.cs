@@ -203,9 +203,9 @@ public class EighthContinentCardFactory : CardFactory
             description = "Punch with your first two knuckles, and\naim through the target.",
             damage = 2,
             protection = 1,
-            speed = 4,
+            speed = Card.SPEED_FASTEST,
             hitSoundEffectResourceId = "sounds/human_face_punch",
-            school = 0
+            school = EighthContinentCard.SCHOOL_KICKBOXING
         };
     }
 
@@ -218,10 +218,10 @@ public class EighthContinentCardFactory : CardFactory
             description = "Bring your knee up, before snapping forward\nto hit with the ball of your foot.",
             damage = 6,
             protection = 1,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 3,
             hitSoundEffectResourceId = "sounds/kick_2",
-            school = 0
+            school = EighthContinentCard.SCHOOL_KICKBOXING
         };
     }
 
@@ -234,9 +234,9 @@ public class EighthContinentCardFactory : CardFactory
             description = "Raise your knee to your chest\nto block the incoming blow",
             damage = 0,
             protection = 5,
-            speed = 1,
+            speed = Card.SPEED_SLOW,
             cooldown = 1,
-            school = 0,
+            school = EighthContinentCard.SCHOOL_KICKBOXING,
             afterHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OWN_CARD,
@@ -255,11 +255,11 @@ public class EighthContinentCardFactory : CardFactory
             description = "Highly controlled, twisting from the\nhips to strike from the side.",
             damage = 10,
             protection = -3,
-            speed = 1,
+            speed = Card.SPEED_SLOW,
             cooldown = 5,
             maxUses = 3,
             hitSoundEffectResourceId = "sounds/kick_2",
-            school = 0,
+            school = EighthContinentCard.SCHOOL_KICKBOXING,
             afterHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -279,10 +279,10 @@ public class EighthContinentCardFactory : CardFactory
             description = "Crouch, rotate 360 degress, sweeping\nyour leg to trip or stumble your opponent.",
             damage = 1,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 4,
             hitSoundEffectResourceId = "sounds/kick_2",
-            school = 0,
+            school = EighthContinentCard.SCHOOL_KICKBOXING,
             afterHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -303,9 +303,9 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription ="Targets the\nnose, chin and throat,\npushing up hard with\nyour palm.",
             damage = 2,
             protection = 2,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             hitSoundEffectResourceId = "sounds/human_face_punch",
-            school = 1
+            school = EighthContinentCard.SCHOOL_KARATE
         };
     }
 
@@ -319,10 +319,10 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Stand side on,\nknife-edge your foot,\nand strike upwards with\nthe heel.",
             damage = 5,
             protection = 2,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 2,
             hitSoundEffectResourceId = "sounds/kick_2",
-            school = 1
+            school = EighthContinentCard.SCHOOL_KARATE
         };
     }
 
@@ -337,9 +337,9 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Cut the\nimpending blow out\nof the air.",
             damage = 0,
             protection = 4,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 1,
-            school = 0,
+            school = EighthContinentCard.SCHOOL_KICKBOXING,
             beforeHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OWN_CARD,
@@ -358,10 +358,10 @@ public class EighthContinentCardFactory : CardFactory
             description = "High and hard, your foot sweeps\nacross your opponent's face.",
             damage = 8,
             protection = -1,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 4,
             hitSoundEffectResourceId = "sounds/roundhouse",
-            school = 1,
+            school = EighthContinentCard.SCHOOL_KARATE,
             duringHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -381,10 +381,10 @@ public class EighthContinentCardFactory : CardFactory
             description = "Turn inside an attack, seize your opponent and pull\n(while also lifting).",
             damage = 0,
             protection = 4,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 4,
             hitSoundEffectResourceId = "sounds/roundhouse",
-            school = 1,
+            school = EighthContinentCard.SCHOOL_KARATE,
              afterHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -405,9 +405,9 @@ public class EighthContinentCardFactory : CardFactory
             description = "Give it a left, then a right, lovely jubly.",
             damage = 4,
             protection = 0,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             hitSoundEffectResourceId = "sounds/human_face_punch",
-            school = 2,
+            school = EighthContinentCard.SCHOOL_STREET_FIGHTING,
             duringHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -428,10 +428,10 @@ public class EighthContinentCardFactory : CardFactory
             description = "Best with steeltoe caps, more about\nweight than technique.",
             damage = 10,
             protection = -2,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 4,
             hitSoundEffectResourceId = "sounds/kick_1",
-            school = 2
+            school = EighthContinentCard.SCHOOL_STREET_FIGHTING
         };
     }
 
@@ -444,9 +444,9 @@ public class EighthContinentCardFactory : CardFactory
             description = "There's no shame in bottling it,\nevery once in a while anyway.",
             damage = 0,
             protection = 2,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 1,
-            school = 2,
+            school = EighthContinentCard.SCHOOL_STREET_FIGHTING,
             afterHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -466,10 +466,10 @@ public class EighthContinentCardFactory : CardFactory
             description = "Step into a vertical jump, with both knees\nlifting, before lashing out with one foot.",
             damage = 8,
             protection = -4,
-            speed = 1,
+            speed = Card.SPEED_SLOW,
             cooldown = 4,
             hitSoundEffectResourceId = "sounds/roundhouse",
-            school = 2,
+            school = EighthContinentCard.SCHOOL_STREET_FIGHTING,
             afterHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -489,8 +489,8 @@ public class EighthContinentCardFactory : CardFactory
             description = "Discretion is the better part of valour, after all.",
             damage = 0,
             protection = 2,
-            speed = 3,
-            school = 3,
+            speed = Card.SPEED_FAST,
+            school = EighthContinentCard.SCHOOL_GENERAL,
             duringHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -509,9 +509,9 @@ public class EighthContinentCardFactory : CardFactory
             description = "The tactical fighter engages at his own pace...",
             damage = 0,
             protection = 3,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             cooldown = 4,
-            school = 3,
+            school = EighthContinentCard.SCHOOL_GENERAL,
             afterHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -530,9 +530,9 @@ public class EighthContinentCardFactory : CardFactory
             description = "It'll hurt, but only if it lands.",
             damage = 3,
             protection = -1,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             hitSoundEffectResourceId = "sounds/human_face_punch",
-            school = 3,
+            school = EighthContinentCard.SCHOOL_GENERAL,
             duringHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -552,9 +552,9 @@ public class EighthContinentCardFactory : CardFactory
             description = "If in doubt, closing in will buy you time.",
             damage = 0,
             protection = 3,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 2,
-            school = 3,
+            school = EighthContinentCard.SCHOOL_GENERAL,
             afterHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -574,10 +574,10 @@ public class EighthContinentCardFactory : CardFactory
             label = "Knuckle\nSandwich",
             damage = 3,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             maxUses = 3,
             cooldown = 1,
-            school = 3,
+            school = EighthContinentCard.SCHOOL_GENERAL,
             afterHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -598,10 +598,10 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Your personal guard\nrobot steps in...",
             damage = 8,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             maxUses = 2,
             cooldown = 5,
-            school = 3,
+            school = EighthContinentCard.SCHOOL_GENERAL,
             attackSoundEffectResourceId = "sounds/Smooth_Machine_Pressure_Releaese_2",
             duringHitEffect = new Effect()
             {
@@ -622,9 +622,9 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Flick out a jab and\nskip back out of trouble.",
             damage = 2,
             protection = 0,
-            speed = 4,
+            speed = Card.SPEED_FASTEST,
             cooldown = 2,
-            school = 3,
+            school = EighthContinentCard.SCHOOL_GENERAL,
             duringHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -705,7 +705,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Encourage Winston\nto bark, and take\nadvantage of\nthe distraction!",
             damage = 4,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             maxUses = 3,
             cooldown = 2,
             type = Card.TYPE_VENUE,
@@ -730,7 +730,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "A loose brick\nmakes for a handy\nmissile.",
             damage = 4,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             maxUses = 3,
             cooldown = 2,
             type = Card.TYPE_VENUE,
@@ -754,7 +754,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Scoop up a\nchunk of masonary...",
             damage = 2,
             protection = 0,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             maxUses = 3,
             cooldown = 2,
             type = Card.TYPE_VENUE,
@@ -778,7 +778,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Holding your\nopponent under the\nsewer's fetid flow should\nweaken them.",
             damage = 2,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             hitSoundEffectResourceId = "sounds/water_bubbles_002",
             maxUses = 2,
             cooldown = 2,
@@ -802,7 +802,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Hammering your\nfoe on the pipe\nwill leave them dazed\nand groggy.",
             damage = 2,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             hitSoundEffectResourceId = "sounds/large_metal_drum_impact_version_2",
             maxUses = 2,
             cooldown = 2,
@@ -827,7 +827,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Use the nearby\nfire bucket as a club.",
             damage = 4,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             maxUses = 1,
             cooldown = 0,
             type = Card.TYPE_VENUE,
@@ -853,7 +853,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "A squirt of petrol\nshould slow them down.",
             damage = 2,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             maxUses = 1,
             cooldown = 0,
             type = Card.TYPE_VENUE,
@@ -877,7 +877,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Attack your foe\nwhile it's stunned\nby Eliot.",
             damage = 3,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             maxUses = 2,
             cooldown = 2,
             type = Card.TYPE_VENUE,
@@ -903,7 +903,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "A squirt of petrol\nshould slow them down,\nand Eliot's lighter will\nfinish the job.",
             damage = 10,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             maxUses = 1,
             cooldown = 0,
             type = Card.TYPE_VENUE,
@@ -928,7 +928,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Flinging a handful\nof grit should keep\nthem off long enough\nfor a quick breather.",
             damage = 0,
             protection = 3,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             maxUses = 1,
             cooldown = 0,
             type = Card.TYPE_VENUE,
@@ -951,7 +951,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "A well-placed\nkick will send a\nmug of tea flying\nat your opponent.",
             damage = 3,
             protection = 1,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             maxUses = 1,
             cooldown = 0,
             type = Card.TYPE_VENUE,
@@ -975,9 +975,9 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "A half-hearted\nswipe, aimed at\nthe opponent's ear!",
             damage = 1,
             protection = 0,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             hitSoundEffectResourceId = "sounds/human_face_punch",
-            school = 4
+            school = EighthContinentCard.SCHOOL_ENEMY
         };
     }
 
@@ -991,9 +991,9 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Using sheer weight\nto knock an opponent back.",
             damage = 1,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             hitSoundEffectResourceId = "sounds/thump",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             duringHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -1014,10 +1014,10 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "A thundering charge,\naimed at knocking\ndown and trampling\nan opponent.",
             damage = 8,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 3,
             hitSoundEffectResourceId = "sounds/thump",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             duringHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -1039,10 +1039,10 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Tail bristles\nsweep around and\ncan take the legs\nfrom under an opponent.",
             damage = 1,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 4,
             hitSoundEffectResourceId = "sounds/whip",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect()
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -1064,10 +1064,10 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "A silverfish's\narmour is formidable\nin defence and\nin attack!",
             damage = 3,
             protection = 3,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 2,
             hitSoundEffectResourceId = "sounds/block",
-            school = 4
+            school = EighthContinentCard.SCHOOL_ENEMY
         };
     }
 
@@ -1081,10 +1081,10 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Clothes or\nskin, the silverfish\nwill single-mindedly\nharvest all.",
             damage = 8,
             protection = -3,
-            speed = 1,
+            speed = Card.SPEED_SLOW,
             cooldown = 3,
             hitSoundEffectResourceId = "sounds/bite_2",
-            school = 4
+            school = EighthContinentCard.SCHOOL_ENEMY
         };
     }
 
@@ -1099,9 +1099,9 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Hunkered down,\nthese armoured beasts\nseem invulnerable.",
             damage = 0,
             protection = 8,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 1,
-            school = 4
+            school = EighthContinentCard.SCHOOL_ENEMY
         };
     }
 
@@ -1114,11 +1114,11 @@ public class EighthContinentCardFactory : CardFactory
             label = "Infectious\nBite",
             damage = 4,
             protection = 1,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 3,
             maxUses = 3,
             hitSoundEffectResourceId = "sounds/bite_1",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OWN_CARD,
@@ -1137,9 +1137,9 @@ public class EighthContinentCardFactory : CardFactory
             name = "Quick Nip",
             damage = 2,
             protection = 0,
-            speed = 4,
+            speed = Card.SPEED_FASTEST,
             hitSoundEffectResourceId = "sounds/bite_2",
-            school = 4
+            school = EighthContinentCard.SCHOOL_ENEMY
         };
     }
 
@@ -1151,9 +1151,9 @@ public class EighthContinentCardFactory : CardFactory
             name = "Savage Bite",
             damage = 3,
             protection = 1,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             hitSoundEffectResourceId = "sounds/bite_2",
-            school = 4
+            school = EighthContinentCard.SCHOOL_ENEMY
         };
     }
 
@@ -1166,10 +1166,10 @@ public class EighthContinentCardFactory : CardFactory
             label = "Lumbering\nThump",
             damage = 3,
             protection = 0,
-            speed = 1,
+            speed = Card.SPEED_SLOW,
             maxUses = 3,
             cooldown = 1,
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             hitSoundEffectResourceId = "sounds/human_face_punch",
             afterHitEffect = new Effect
             {
@@ -1189,11 +1189,11 @@ public class EighthContinentCardFactory : CardFactory
             name = "Head Butt",
             damage = 8,
             protection = -2,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             maxUses = 3,
             cooldown = 2,
             hitSoundEffectResourceId = "sounds/kick_1",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -1212,10 +1212,10 @@ public class EighthContinentCardFactory : CardFactory
             label = "Dazing\nUppercut",
             damage = 8,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 5,
             hitSoundEffectResourceId = "sounds/human_face_punch",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
@@ -1233,9 +1233,9 @@ public class EighthContinentCardFactory : CardFactory
             name = "Dodge",
             damage = 0,
             protection = 1,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             cooldown = 2,
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             duringHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -1257,10 +1257,10 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Synchronised\nattacks; pin\ndown and pummel.",
             damage = 4,
             protection = 2,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 3,
             maxUses = 2,
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             attackSoundEffectResourceId = "sounds/kick_1",
             afterHitEffect = new Effect
             {
@@ -1283,9 +1283,9 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Slink away into\nthe safety of the\ndarkness, and rally\nyour strength.",
             damage = 0,
             protection = 2,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             cooldown = 4,
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -1306,9 +1306,9 @@ public class EighthContinentCardFactory : CardFactory
             damage = 6,
             protection = -3,
             cooldown = 3,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             hitSoundEffectResourceId = "sounds/human_face_punch",
-            school = 4
+            school = EighthContinentCard.SCHOOL_ENEMY
         };
     }
 
@@ -1323,7 +1323,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "A wild kick with\nlittle direction, but\nwith a strength derived\nfrom desparation.",
             damage = 10,
             protection = -4,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 4,
             maxUses = 3,
             hitSoundEffectResourceId = "sounds/kick_2",
@@ -1345,10 +1345,10 @@ public class EighthContinentCardFactory : CardFactory
             name = "Body Slam",
             damage = 3,
             protection = -1,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 3,
             hitSoundEffectResourceId = "sounds/thump",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -1367,11 +1367,11 @@ public class EighthContinentCardFactory : CardFactory
             name = "Fist Flurry",
             damage = 3,
             protection = -3,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 3,
             attackSoundEffectResourceId = "sounds/kick_1",
             hitSoundEffectResourceId = "sounds/thump",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -1392,7 +1392,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Pelt your opponent\nwith any old junk\nyou find lying around!",
             damage = 2,
             protection = 3,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             maxUses = 3,
             cooldown = 1,
             type = Card.TYPE_VENUE,
@@ -1415,7 +1415,7 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Aimed for the\nribs, and intended\nto leave the\ntarget winded!",
             damage = 3,
             protection = 1,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             maxUses = 3,
             cooldown = 1,
             afterHitEffect = new Effect()
@@ -1437,11 +1437,11 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "The vicious\npincers seek\nto snap shut\non a nearby\narm.",
             damage = 2,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 2,
             maxUses = 2,
             attackSoundEffectResourceId = "sounds/Mechanical_Item_Sequence",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
@@ -1462,10 +1462,10 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Spinning at the\nwaist, a heavy blow\nthat's hard to\nblock!",
             damage = 5,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 2,
             attackSoundEffectResourceId = "sounds/Smooth_Machine_Pressure_Releaese_2",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
@@ -1485,10 +1485,10 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Anyone striking\nthese upraised arms\nis likely to be hurt.",
             damage = 0,
             protection = 3,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             cooldown = 1,
             attackSoundEffectResourceId = "sounds/Smooth_Machine_Pressure_Releaese",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -1509,10 +1509,10 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "Both arms\nused to clasp\nan unwary foe in\na vice-like grip.",
             damage = 12,
             protection = 0,
-            speed = 1,
+            speed = Card.SPEED_SLOW,
             cooldown = 3,
             attackSoundEffectResourceId = "sounds/Smooth_Machine_Pressure_Releaese_4",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
         };
     }
 
@@ -1526,9 +1526,9 @@ public class EighthContinentCardFactory : CardFactory
             cardDescription = "An uppercut\nthat hits like\na hammer.",
             damage = 3,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             attackSoundEffectResourceId = "sounds/Mech_Power_Servo_Movement",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             duringHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -1547,11 +1547,11 @@ public class EighthContinentCardFactory : CardFactory
             name = "Leg Flurry",
             damage = 3,
             protection = 2,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             cooldown = 4,
             maxUses = 2,
             hitSoundEffectResourceId = "sounds/whip",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -1571,9 +1571,9 @@ public class EighthContinentCardFactory : CardFactory
             label = "Straight\nLeg Jab",
             damage = 3,
             protection = 1,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             hitSoundEffectResourceId = "sounds/roundhouse",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
@@ -1592,7 +1592,7 @@ public class EighthContinentCardFactory : CardFactory
             label = "Hovering\nDodge",
             damage = 0,
             protection = 2,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 1,
             attackSoundEffectResourceId = "sounds/bee_fly_by",
             duringHitEffect = new Effect
@@ -1613,7 +1613,7 @@ public class EighthContinentCardFactory : CardFactory
             label = "Savage\nSting",
             damage = 12,
             protection = 0,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             cooldown = 4,
             maxUses = 2,
             attackSoundEffectResourceId = "sounds/insect_stab_attack_with_stinger",
@@ -1637,7 +1637,7 @@ public class EighthContinentCardFactory : CardFactory
             label = "Hook and\nFlip",
             damage = 6,
             protection = 2,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 4,
             maxUses = 3,
             attackSoundEffectResourceId = "sounds/insect_stab_attack_with_stinger",
@@ -1659,7 +1659,7 @@ public class EighthContinentCardFactory : CardFactory
             name = "Wasp Wingman",
             damage = 10,
             protection = 4,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 4,
             maxUses = 2,
             attackSoundEffectResourceId = "sounds/bee_fly_by",
@@ -1675,10 +1675,10 @@ public class EighthContinentCardFactory : CardFactory
             label = "Smothering\nSwarm",
             damage = 6,
             protection = -3,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 2,
             hitSoundEffectResourceId = "sounds/thump",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             duringHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -1696,10 +1696,10 @@ public class EighthContinentCardFactory : CardFactory
             name = "Leg Chomp",
             damage = 2,
             protection = -1,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             cooldown = 1,
             hitSoundEffectResourceId = "sounds/bite_2",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD,
@@ -1717,10 +1717,10 @@ public class EighthContinentCardFactory : CardFactory
             name = "Blood Suck",
             damage = 2,
             protection = 0,
-            speed = 3,
+            speed = Card.SPEED_FAST,
             cooldown = 4,
             maxUses = 2,
-            school = 3,
+            school = EighthContinentCard.SCHOOL_GENERAL,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_SELF,
@@ -1738,10 +1738,10 @@ public class EighthContinentCardFactory : CardFactory
             name = "Pincer Swipe",
             damage = 4,
             protection = 0,
-            speed = 1,
+            speed = Card.SPEED_SLOW,
             cooldown = 2,
             hitSoundEffectResourceId = "sounds/roundhouse",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,
@@ -1761,10 +1761,10 @@ public class EighthContinentCardFactory : CardFactory
             label = "Tip and\nTrample",
             damage = 4,
             protection = 0,
-            speed = 2,
+            speed = Card.SPEED_MEDIUM,
             cooldown = 3,
             hitSoundEffectResourceId = "sounds/thump",
-            school = 4,
+            school = EighthContinentCard.SCHOOL_ENEMY,
             afterHitEffect = new Effect
             {
                 appliesTo = Effect.APPLIES_TO_OPPONENT,

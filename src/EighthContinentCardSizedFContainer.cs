@@ -104,7 +104,7 @@ public class EighthContinentCardSizedFContainer : SizedFContainer
     /// </summary>
     protected void UpdateUsesLayout()
     {
-        if ( parent.remainingUses == -1 && parent.maxUses == -1 )
+        if ( parent.remainingUses == Card.INFINITE && parent.maxUses == Card.INFINITE )
         {
             _usesSprite.isVisible = false;
             _usesLabel.isVisible = false;
@@ -116,7 +116,7 @@ public class EighthContinentCardSizedFContainer : SizedFContainer
             _usesLabel.isVisible = true;
             _usesMarkerLabel.isVisible = true;
 
-            if ( parent.remainingUses == -1 || parent.maxUses == -1 )
+            if ( parent.remainingUses == Card.INFINITE || parent.maxUses == Card.INFINITE )
             {
                 _usesSprite.color = ALL_USES_LEFT_COLOR;
                 _usesLabel.UpdateText( "Inf." );
@@ -264,14 +264,14 @@ public class EighthContinentCardSizedFContainer : SizedFContainer
     /// </summary>
     protected void CreateAndAddChildren()
     {
-        // type 1 selects the venue tints and type 2 the enemy-specific tints. Any other value uses
+        // A venue card and an enemy-specific card each have their own tints. Any other type uses
         // the plain tints.
-        if ( parent.type == 1 )
+        if ( parent.type == Card.TYPE_VENUE )
         {
             _normalTintColor = VENUE_NORMAL_TINT_COLOR;
             _pressedTintColor = VENUE_PRESSED_TINT_COLOR;
         }
-        else if ( parent.type == 2 )
+        else if ( parent.type == Card.TYPE_ENEMY_SPECIFIC )
         {
             _normalTintColor = ENEMY_SPECIFIC_NORMAL_TINT_COLOR;
             _pressedTintColor = ENEMY_SPECIFIC_PRESSED_TINT_COLOR;

@@ -102,7 +102,7 @@ public class EighthContinentFight : Fight {
 		// fight.
 		instance.opponent.bodyPoints = 20;
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(80, -1);
+		instance.opponentAI = new ThinkingFightAI(80, ThinkingFightAI.ATTACKING_ATTITUDE_RANDOM);
 
 		return instance;
 	}
@@ -112,7 +112,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_VELVET_MITE);
 		instance.venue = EighthContinentVenue.GetInstance("winston");
-		instance.opponentAI = new ThinkingFightAI(50, 0);
+		instance.opponentAI = new ThinkingFightAI(50, ThinkingFightAI.ATTACKING_ATTITUDE_DEFENSIVE);
 
 		return instance;
 	}
@@ -124,7 +124,7 @@ public class EighthContinentFight : Fight {
 		// FIGHT_ID constant for its opponent.
 		instance.opponent = EighthContinentParticipant.GetInstance("velvet_mite_group");
 		instance.venue = EighthContinentVenue.GetInstance("winston");
-		instance.opponentAI = new ThinkingFightAI(50, 1);
+		instance.opponentAI = new ThinkingFightAI(50, ThinkingFightAI.ATTACKING_ATTITUDE_BALANCED);
 
 		return instance;
 	}
@@ -134,7 +134,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_EARWIG_NYMPH);
 		instance.venue = EighthContinentVenue.GetInstance("petrol_station_kiosk");
-		instance.opponentAI = new ThinkingFightAI(50, 1);
+		instance.opponentAI = new ThinkingFightAI(50, ThinkingFightAI.ATTACKING_ATTITUDE_BALANCED);
 
 		return instance;
 	}
@@ -149,7 +149,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance("silverfish");
 		instance.venue = EighthContinentVenue.GetInstance("petrol_station_eliot");
-		instance.opponentAI = new ThinkingFightAI(60, 1);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_BALANCED);
 
 		return instance;
 	}
@@ -159,7 +159,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance("cockroach");
 		instance.venue = EighthContinentVenue.GetInstance("petrol_station_eliot");
-		instance.opponentAI = new ThinkingFightAI(60, 1);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_BALANCED);
 
 		return instance;
 	}
@@ -169,7 +169,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance("silverfish_group");
 		instance.venue = EighthContinentVenue.GetInstance("petrol_station");
-		instance.opponentAI = new ThinkingFightAI(60, 1);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_BALANCED);
 
 		return instance;
 	}
@@ -179,7 +179,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance("cockroach_group");
 		instance.venue = EighthContinentVenue.GetInstance("petrol_station");
-		instance.opponentAI = new ThinkingFightAI(60, 2);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 
 		return instance;
 	}
@@ -191,7 +191,7 @@ public class EighthContinentFight : Fight {
 		// only the venue differs.
 		instance.opponent = EighthContinentParticipant.GetInstance("cockroach_group");
 		instance.venue = EighthContinentVenue.GetInstance("sewer");
-		instance.opponentAI = new ThinkingFightAI(60, 2);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 
 		return instance;
 	}
@@ -201,7 +201,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_TWO_BOYS);
 		instance.venue = EighthContinentVenue.GetInstance("grit");
-		instance.opponentAI = new ThinkingFightAI(60, 0);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_DEFENSIVE);
 
 		return instance;
 	}
@@ -211,7 +211,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_LEADER_BOY);
 		instance.venue = EighthContinentVenue.GetInstance("grit");
-		instance.opponentAI = new ThinkingFightAI(60, 2);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 
 		return instance;
 	}
@@ -221,7 +221,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_WEAKENED_LEADER_BOY);
 		instance.venue = EighthContinentVenue.GetInstance("grit");
-		instance.opponentAI = new ThinkingFightAI(60, 0);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_DEFENSIVE);
 
 		return instance;
 	}
@@ -231,7 +231,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_TOWER_LOBBY_GUARDS);
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(20, 2);
+		instance.opponentAI = new ThinkingFightAI(20, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 
 		return instance;
 	}
@@ -241,7 +241,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_STRANGER_IN_THE_SHADOWS);
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(60, 2);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 
 		return instance;
 	}
@@ -251,7 +251,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance("young_guard");
 		instance.venue = EighthContinentVenue.GetInstance("mess");
-		instance.opponentAI = new ThinkingFightAI(40, 1);
+		instance.opponentAI = new ThinkingFightAI(40, ThinkingFightAI.ATTACKING_ATTITUDE_BALANCED);
 
 		return instance;
 	}
@@ -263,7 +263,7 @@ public class EighthContinentFight : Fight {
 		// The automaton fights pass a fight ID constant as the venue ID. Renaming that constant's
 		// value changes the venue that is looked up, not just the fight key.
 		instance.venue = EighthContinentVenue.GetInstance(FIGHT_ID_AUTOMATON);
-		instance.opponentAI = new ThinkingFightAI(40, 1);
+		instance.opponentAI = new ThinkingFightAI(40, ThinkingFightAI.ATTACKING_ATTITUDE_BALANCED);
 
 		return instance;
 	}
@@ -273,7 +273,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_WEAKENED_AUTOMATON);
 		instance.venue = EighthContinentVenue.GetInstance(FIGHT_ID_WEAKENED_AUTOMATON);
-		instance.opponentAI = new ThinkingFightAI(40, 1);
+		instance.opponentAI = new ThinkingFightAI(40, ThinkingFightAI.ATTACKING_ATTITUDE_BALANCED);
 
 		return instance;
 	}
@@ -284,7 +284,7 @@ public class EighthContinentFight : Fight {
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_AUTOMATON_MARK_2);
 		// Reuses the automaton venue rather than a venue keyed by its own ID.
 		instance.venue = EighthContinentVenue.GetInstance(FIGHT_ID_AUTOMATON);
-		instance.opponentAI = new ThinkingFightAI(60, 2);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 
 		return instance;
 	}
@@ -294,7 +294,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_GRAHAM);
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(60, 0);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_DEFENSIVE);
 
 		return instance;
 	}
@@ -304,7 +304,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_HARRIS);
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(0, -1);
+		instance.opponentAI = new ThinkingFightAI(0, ThinkingFightAI.ATTACKING_ATTITUDE_RANDOM);
 
 		return instance;
 	}
@@ -314,7 +314,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_GRAHAM_CHIEF_FOLLOWER);
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(60, 1);
+		instance.opponentAI = new ThinkingFightAI(60, ThinkingFightAI.ATTACKING_ATTITUDE_BALANCED);
 
 		return instance;
 	}
@@ -324,7 +324,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_HARRIS_ELITE_GUARD);
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(40, 2);
+		instance.opponentAI = new ThinkingFightAI(40, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 
 		return instance;
 	}
@@ -334,7 +334,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_LEADER_BOY_2);
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(80, 1);
+		instance.opponentAI = new ThinkingFightAI(80, ThinkingFightAI.ATTACKING_ATTITUDE_BALANCED);
 
 		return instance;
 	}
@@ -344,7 +344,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_WEAKENED_LEADER_BOY_2);
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(80, 0);
+		instance.opponentAI = new ThinkingFightAI(80, ThinkingFightAI.ATTACKING_ATTITUDE_DEFENSIVE);
 
 		return instance;
 	}
@@ -354,7 +354,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_TARANTULA_HAWK);
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(80, 2);
+		instance.opponentAI = new ThinkingFightAI(80, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 
 		return instance;
 	}
@@ -364,7 +364,7 @@ public class EighthContinentFight : Fight {
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
 		instance.opponent = EighthContinentParticipant.GetInstance(FIGHT_ID_TARANTULA_HAWK_PAIR);
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(80, 2);
+		instance.opponentAI = new ThinkingFightAI(80, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 
 		return instance;
 	}
@@ -376,7 +376,7 @@ public class EighthContinentFight : Fight {
 		// at the default venue.
 		instance.opponent = EighthContinentParticipant.GetInstance("silverfish_group");
 		instance.venue = EighthContinentVenue.GetInstance("default");
-		instance.opponentAI = new ThinkingFightAI(80, 2);
+		instance.opponentAI = new ThinkingFightAI(80, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 
 		return instance;
 	}

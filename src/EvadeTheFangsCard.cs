@@ -19,10 +19,10 @@ public class EvadeTheFangsCard : EighthContinentCard {
 		label = "Evade the\nFangs";
 		description = "Velvet mites suck blood. Evading their fangs\nis most wise!";
 		cardDescription = "Velvet mites\nsuck blood. Evading\ntheir fangs is\nmost wise!";
-		type = 2;
+		type = TYPE_ENEMY_SPECIFIC;
 		damage = 2;
 		protection = 3;
-		speed = 3;
+		speed = SPEED_FAST;
 		maxUses = 2;
 		cooldown = 3;
 		iconElementName = "velvet_mite";
@@ -30,7 +30,7 @@ public class EvadeTheFangsCard : EighthContinentCard {
 		// Effect target code 3 is the one these cards use for lowering the opponent's card stats
 		// after a hit. Here it slows the opponent's card by 1.
 		afterHitEffect = new Effect();
-		afterHitEffect.appliesTo = 3;
+		afterHitEffect.appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD;
 		afterHitEffect.result = new AlterCardSpeedEffectResult(-1, "opponent's");
 		afterHitEffect.condition = new AlwaysEffectCondition();
 		afterHitEffect.soundEffectResourceId = "sounds/woosh_3";

@@ -16,16 +16,16 @@ public class EyePokeCard : EighthContinentCard {
 		name = "Eye Poke";
 		description = "Silverfish have small, vulnerable eyes.";
 		cardDescription = "Silverfish have\nsmall, vulnerable eyes.";
-		type = 2;
+		type = TYPE_ENEMY_SPECIFIC;
 		damage = 2;
 		protection = 3;
-		speed = 3;
+		speed = SPEED_FAST;
 		maxUses = 2;
 		cooldown = 3;
 		iconElementName = "silverfish";
 
 		afterHitEffect = new Effect();
-		afterHitEffect.appliesTo = 3;
+		afterHitEffect.appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD;
 		afterHitEffect.result = new AlterCardSpeedEffectResult(-1, "opponent's");
 		afterHitEffect.condition = new AlwaysEffectCondition();
 		afterHitEffect.soundEffectResourceId = "sounds/scavange/bloody_guts_splat_004";

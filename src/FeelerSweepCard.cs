@@ -18,16 +18,16 @@ public class FeelerSweepCard : EighthContinentCard {
 		name = "Feeler Sweep";
 		description = "Their front legs are their feelers,\nperhaps their only weakness.";
 		cardDescription = "Their front legs\nare their feelers,\nperhaps their only\nweakness.";
-		type = 2;
+		type = TYPE_ENEMY_SPECIFIC;
 		damage = 2;
 		protection = 3;
-		speed = 3;
+		speed = SPEED_FAST;
 		maxUses = 2;
 		cooldown = 3;
 		iconElementName = "velvet_mite";
 
 		afterHitEffect = new Effect();
-		afterHitEffect.appliesTo = 3;
+		afterHitEffect.appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD;
 		afterHitEffect.result = new AlterCardSpeedEffectResult(-1, "opponent's");
 		afterHitEffect.condition = new AlwaysEffectCondition();
 		afterHitEffect.soundEffectResourceId = "sounds/scavange/bloody_guts_splat_004";

@@ -379,7 +379,7 @@ public class FightMiniGame : EighthContinentMiniGamePagelet
 	/// </summary>
 	protected static bool IsAvailable(Card card)
 	{
-		return card != null && (card.remainingUses == -1 || card.remainingUses > 0) && card.cooldownRemaining == 0;
+		return card != null && (card.remainingUses == Card.INFINITE || card.remainingUses > 0) && card.cooldownRemaining == 0;
 	}
 
 	protected void UpdateBodyPoints()

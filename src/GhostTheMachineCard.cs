@@ -21,17 +21,17 @@ public class GhostTheMachineCard : EighthContinentCard {
 		label = "Ghost the\nMachine";
 		description = "Ghost out of harm's way; that machine is so slow.";
 		cardDescription = "Ghost out\nof harm's way;\nthat machine is\nso slow.";
-		type = 2;
+		type = TYPE_ENEMY_SPECIFIC;
 		damage = 0;
 		protection = 1;
-		speed = 3;
+		speed = SPEED_FAST;
 		cooldown = 3;
-		school = 3;
+		school = SCHOOL_GENERAL;
 		
 		// Effect target code 0 makes the damage reduction act during the hit. A value of 100
 		// removes all damage, but only when FasterEffectCondition holds.
 		duringHitEffect = new Effect();
-		duringHitEffect.appliesTo = 0;
+		duringHitEffect.appliesTo = Effect.APPLIES_TO_SELF;
 		duringHitEffect.result = new ReduceDamageEffectResult(100, "Dodge all damage", "dodged");
 		duringHitEffect.condition = new FasterEffectCondition();
 		duringHitEffect.soundEffectResourceId = "sounds/woosh_3";

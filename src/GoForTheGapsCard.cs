@@ -18,16 +18,16 @@ public class GoForTheGapsCard : EighthContinentCard {
 		label = "Go For\nThe Gaps";
 		description = "Target the weak spots in the insect's exoskeleton.";
 		cardDescription = "Target the weak\nspots in the insect's\nexoskeleton.";
-		type = 2;
+		type = TYPE_ENEMY_SPECIFIC;
 		damage = 3;
 		protection = 0;
-		speed = 2;
+		speed = SPEED_MEDIUM;
 		maxUses = 2;
 		cooldown = 3;
 
 		// Lowers the opponent's card protection by 2 after every hit.
 		afterHitEffect = new Effect();
-		afterHitEffect.appliesTo = 3;
+		afterHitEffect.appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD;
 		afterHitEffect.result = new AlterCardProtectionEffectResult(-2, "opponent's");
 		afterHitEffect.condition = new AlwaysEffectCondition();
 		afterHitEffect.soundEffectResourceId = "sounds/scavange/bloody_guts_splat_004";

@@ -20,17 +20,17 @@ public class InsectRepellentCard : EighthContinentCard {
 		label = "Insect\nRepellent";
 		description = "A squirt of this noxious chemical should repulse any insect!";
 		cardDescription = "A squirt of\nthis noxious chemical\nshould repulse any\ninsect!";
-		type = 2;
+		type = TYPE_ENEMY_SPECIFIC;
 		damage = 2;
 		protection = 0;
-		speed = 3;
+		speed = SPEED_FAST;
 		maxUses = 1;
 		iconElementName = "insect_repellent"; attackSoundEffectResourceId = "sounds/squirt";
 
 		// This card's reduction has an always condition, so it cancels all incoming damage without
 		// the speed check that Ghost the Machine applies.
 		duringHitEffect = new Effect();
-		duringHitEffect.appliesTo = 0;
+		duringHitEffect.appliesTo = Effect.APPLIES_TO_SELF;
 		duringHitEffect.result = new ReduceDamageEffectResult(100, "Opponent recoils;\nyou avoid all damage");
 		duringHitEffect.condition = new AlwaysEffectCondition();
 	}

@@ -21,10 +21,10 @@ public class InsectWranglerCard : EighthContinentCard {
 		label = "Insect\nWrangler";
 		description = "Your crafted gloves will handle insect problems!";
 		cardDescription = "Your crafted\ngloves will\nhandle insect problems!";
-		type = 2;
+		type = TYPE_ENEMY_SPECIFIC;
 		damage = 8;
 		protection = 0;
-		speed = 3;
+		speed = SPEED_FAST;
 		maxUses = 2;
 		cooldown = 3;
 		hitSoundEffectResourceId = "sounds/thump";
@@ -32,7 +32,7 @@ public class InsectWranglerCard : EighthContinentCard {
 
 		// Each hit lowers the opponent's card damage by 2.
 		afterHitEffect = new Effect();
-		afterHitEffect.appliesTo = 3;
+		afterHitEffect.appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD;
 		afterHitEffect.result = new AlterCardDamageEffectResult(-2, "opponent's");
 		afterHitEffect.condition = new AlwaysEffectCondition();
 	}

@@ -15,15 +15,15 @@ public class LightStrikeCard : EighthContinentCard {
 		name = "Light Strike";
 		description = "Cockroaches are sensitive to bright light.";
 		cardDescription = "Cockroaches are\nsensitive to bright\nlight.";
-		type = 2;
+		type = TYPE_ENEMY_SPECIFIC;
 		damage = 3;
 		protection = 3;
-		speed = 2;
+		speed = SPEED_MEDIUM;
 		maxUses = 1;
 		iconElementName = "cockroach";
 
 		afterHitEffect = new Effect();
-		afterHitEffect.appliesTo = 3;
+		afterHitEffect.appliesTo = Effect.APPLIES_TO_OPPONENTS_CARD;
 		afterHitEffect.result = new AlterCardDamageEffectResult(-2, "opponent's");
 		afterHitEffect.condition = new AlwaysEffectCondition();
 	}

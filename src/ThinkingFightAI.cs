@@ -248,7 +248,7 @@ public class ThinkingFightAI : FightAI
         List<Card> allCardList = deck.GetCardList();
         for (int ii = 0 ; ii < allCardList.Count ; ii++)
         {
-            if ((allCardList[ii].remainingUses == -1 ||
+            if ((allCardList[ii].remainingUses == Card.INFINITE ||
                     allCardList[ii].remainingUses > 0))
             {
                 if (allCardList[ii].cooldownRemaining == 0)
