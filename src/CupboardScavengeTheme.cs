@@ -28,7 +28,7 @@ public class CupboardScavengeTheme : BaseScavengeTheme
 		_backgroundName = "scavenge_background_wood";
 		_backgroundColor = new Color (0.7f, 0.5f, 0.5f, 1f);
 		_allowedPieceTypes = new System.Collections.Generic.List<string[]>();
-		for (var i = 0; i <= 3; i++)
+		for (var i = MiniGameConstants.DIFFICULTY_EASY; i <= MiniGameConstants.DIFFICULTY_INSANE; i++)
 		{
 			// Each slot refers to the same shared static array, so a change made through one slot
 			// shows in all four.

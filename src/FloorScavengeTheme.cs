@@ -25,7 +25,7 @@ public class FloorScavengeTheme : BaseScavengeTheme
 		_backgroundTilingCount = 2;
 		_backgroundColor = new Color (0.5f, 0.5f, 0.5f, 1f);
 		_allowedPieceTypes = new System.Collections.Generic.List<string[]>();
-		for (var i = 0; i <= 3; i++)
+		for (var i = MiniGameConstants.DIFFICULTY_EASY; i <= MiniGameConstants.DIFFICULTY_INSANE; i++)
 		{
 			_allowedPieceTypes.Add(ALLOWED_PIECE_TYPES);
 		}

@@ -27,7 +27,7 @@ public class MessLoungeScavengeTheme : BaseScavengeTheme
 		_backgroundName = "hack_middle_steel";
 		_backgroundColor = Color.white;
 		_allowedPieceTypes = new System.Collections.Generic.List<string[]>();
-		for (var i = 0; i <= 3; i++)
+		for (var i = MiniGameConstants.DIFFICULTY_EASY; i <= MiniGameConstants.DIFFICULTY_INSANE; i++)
 		{
 			_allowedPieceTypes.Add(ALLOWED_PIECE_TYPES);
 		}

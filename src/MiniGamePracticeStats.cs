@@ -14,7 +14,7 @@ public class MiniGamePracticeStats : PlayerPrefsSerializable
   /// </summary>
   public MiniGamePracticeStats()
   {
-    for (int i = 0; i <= 3; ++i) {
+    for (int i = MiniGameConstants.DIFFICULTY_EASY; i <= MiniGameConstants.DIFFICULTY_INSANE; ++i) {
       _playedCountList.Add(0);
       _wonCountList.Add(0);
       _bestScoreList.Add(0);

@@ -46,7 +46,7 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 	
 	protected bool _practiceMode;
 	protected MiniGamePracticeStats _stats;
-	protected int _difficulty = 1;
+	protected int _difficulty = MiniGameConstants.DIFFICULTY_NORMAL;
 	protected int _musicLoopId = -1;
 	
 	public PersuadeMiniGame() {
@@ -109,16 +109,16 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 			// Difficulty values outside 0 to 3 leave persuasionRequired and turnsRemaining at the
 			// PersuadeGameData defaults.
 			_difficulty = MiniGameConstants.GetDifficulty(difficultyConfigParameterString);
-			if(_difficulty == 0) {
+			if(_difficulty == MiniGameConstants.DIFFICULTY_EASY) {
 				_gameData.persuasionRequired = 120;
 				_gameData.turnsRemaining = 20;
-			} else if(_difficulty == 1) {
+			} else if(_difficulty == MiniGameConstants.DIFFICULTY_NORMAL) {
 				_gameData.persuasionRequired = 160;
 				_gameData.turnsRemaining = 20;
-			} else if(_difficulty == 2) {
+			} else if(_difficulty == MiniGameConstants.DIFFICULTY_HARD) {
 				_gameData.persuasionRequired = 180;
 				_gameData.turnsRemaining = 20;
-			} else if(_difficulty == 3) {
+			} else if(_difficulty == MiniGameConstants.DIFFICULTY_INSANE) {
 				_gameData.persuasionRequired = 200;
 				_gameData.turnsRemaining = 20;
 			}
@@ -213,16 +213,16 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 			string configParameterString10;
 			_configParametersDictionary.TryGetValue("difficulty", out configParameterString10);
 			_difficulty = MiniGameConstants.GetDifficulty(configParameterString10);
-			if(_difficulty == 0) {
+			if(_difficulty == MiniGameConstants.DIFFICULTY_EASY) {
 				_gameData.persuasionRequired = 120;
 				_gameData.turnsRemaining = 20;
-			} else if(_difficulty == 1) {
+			} else if(_difficulty == MiniGameConstants.DIFFICULTY_NORMAL) {
 				_gameData.persuasionRequired = 160;
 				_gameData.turnsRemaining = 20;
-			} else if(_difficulty == 2) {
+			} else if(_difficulty == MiniGameConstants.DIFFICULTY_HARD) {
 				_gameData.persuasionRequired = 180;
 				_gameData.turnsRemaining = 20;
-			} else if(_difficulty == 3) {
+			} else if(_difficulty == MiniGameConstants.DIFFICULTY_INSANE) {
 				_gameData.persuasionRequired = 200;
 				_gameData.turnsRemaining = 20;
 			}
@@ -411,7 +411,7 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 		
 		float susceptibilityBaseX = 160;
 		float susceptibilityBaseY = 60;
-		for(int i = 0; i <= 4; i ++) {
+		for(int i = PersuadePiece.TYPE_LOGIC; i <= PersuadePiece.TYPE_CHARM; i ++) {
 			_susceptibilityLabels[i] = new FLabel(UIConstants.PERSUADE_STYLE.fontNameBoldItalic, string.Empty);
 			_susceptibilityLabels[i].x = susceptibilityBaseX;
 			// Rows are 28.5 units apart. The label, meter and icon of each row sit at offsets 100,
@@ -636,7 +636,7 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 	/// susceptibilityLevelJustChanged and resets that field to -1, so each change flashes once.
 	/// </summary>
 	public void UpdateSusceptibility() {
-		for(int i = 0; i <= 4; i ++) {
+		for(int i = PersuadePiece.TYPE_LOGIC; i <= PersuadePiece.TYPE_CHARM; i ++) {
 			// Levels must be 1 to 3: level - 1 indexes DESCRIPTIONS.
 			_susceptibilityLabels[i].UpdateText(PersuadeGameData.PERSUASION_TYPE_NAMES[i] + ": " + PersuadeGameData.DESCRIPTIONS[i, gameData.opponentSusceptibilityLevels[i] - 1]);
 			switch(gameData.opponentSusceptibilityLevels[i]) {

@@ -55,33 +55,33 @@ public class PersuadeWildcardAnimationPagelet : FContainerPagelet
             // The type starts at 0, the logic icon shown first, so the first step brings in
             // coercion; values above 4 wrap back to 0.
             _icon2Type++;
-            if (_icon2Type > 4)
+            if (_icon2Type > PersuadePiece.TYPE_CHARM)
             {
                 _icon2Type = 0;
             }
             switch(_icon2Type)
             {
-                case 0:
+                case PersuadePiece.TYPE_LOGIC:
                 {
                     _icon2.SetElementByName("persuade_flattery");
                     break;
                 }
-                case 1:
+                case PersuadePiece.TYPE_FLATTERY:
                 {
                     _icon2.SetElementByName("persuade_coercion");
                     break;
                 }
-                case 2:
+                case PersuadePiece.TYPE_COERCION:
                 {
                     _icon2.SetElementByName("persuade_empathy");
                     break;
                 }
-                case 3:
+                case PersuadePiece.TYPE_EMPATHY:
                 {
                     _icon2.SetElementByName("persuade_charm");
                     break;
                 }
-                case 4:
+                case PersuadePiece.TYPE_CHARM:
                 default:
                 {
                     _icon2.SetElementByName("persuade_logic");

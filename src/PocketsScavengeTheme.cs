@@ -26,7 +26,7 @@ public class PocketsScavengeTheme : BaseScavengeTheme
 		_backgroundName = "scavenge_background_fabric";
 		_backgroundColor = new Color (0.6f, 0.8f, 0.2f, 1f);
 		_allowedPieceTypes = new System.Collections.Generic.List<string[]>();
-		for (var i = 0; i <= 3; i++)
+		for (var i = MiniGameConstants.DIFFICULTY_EASY; i <= MiniGameConstants.DIFFICULTY_INSANE; i++)
 		{
 			_allowedPieceTypes.Add(ALLOWED_PIECE_TYPES);
 		}

@@ -386,12 +386,12 @@ public class Preferences
   /// </summary>
   protected static bool GetPlayerPrefsBoolean(string name, bool defaultValue)
   {
-    int defaultValueInt = 0;
+    int defaultValueInt = BOOLEAN_TRUE;
     if (defaultValue == false) {
-      defaultValueInt = 1;
+      defaultValueInt = BOOLEAN_FALSE;
     }
     int booleanValueInt = PlayerPrefs.GetInt(name, defaultValueInt);
-    if (booleanValueInt == 0) {
+    if (booleanValueInt == BOOLEAN_TRUE) {
       return true;
     }
     return false;
@@ -404,9 +404,9 @@ public class Preferences
   protected static void SetPlayerPrefsBoolean(string name, bool value)
   {
     if (value) {
-      PlayerPrefs.SetInt(name, 0);
+      PlayerPrefs.SetInt(name, BOOLEAN_TRUE);
     } else {
-      PlayerPrefs.SetInt(name, 1);
+      PlayerPrefs.SetInt(name, BOOLEAN_FALSE);
     }
   }
 }

@@ -15,15 +15,15 @@ public class ScreenOrientationRadioButtonGroupPagelet : RadioButtonGroupPagelet
         // unchanged.
         Preferences.SetScreenOrientation(selectedIndex);
         
-        if (selectedIndex == 0)
+        if (selectedIndex == Preferences.SCREEN_ORIENTATION_AUTO)
         {
             Futile.screen.AllowAutoRotate();
         }
-        else if (selectedIndex == 1)
+        else if (selectedIndex == Preferences.SCREEN_ORIENTATION_PORTRAIT)
         {
             Futile.screen.AllowPortraitOnly();
         }
-        else if (selectedIndex == 2)
+        else if (selectedIndex == Preferences.SCREEN_ORIENTATION_LANDSCAPE)
         {
             Futile.screen.AllowLandscapeOnly();
         }

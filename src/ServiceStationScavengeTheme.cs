@@ -25,7 +25,7 @@ public class ServiceStationScavengeTheme : BaseScavengeTheme
 		_backgroundTilingCount = 2;
 		_backgroundColor = Color.white;
 		_allowedPieceTypes = new System.Collections.Generic.List<string[]>();
-		for (var i = 0; i <= 3; i++)
+		for (var i = MiniGameConstants.DIFFICULTY_EASY; i <= MiniGameConstants.DIFFICULTY_INSANE; i++)
 		{
 			_allowedPieceTypes.Add(ALLOWED_PIECE_TYPES);
 		}

@@ -23,7 +23,7 @@ public class SilverfishLairScavengeTheme : BaseScavengeTheme
 		_backgroundName = "hack_middle_rust";
 		_backgroundColor = new Color (0.3f, 0.1f, 0.1f, 1f);
 		_allowedPieceTypes = new System.Collections.Generic.List<string[]>();
-		for (var i = 0; i <= 3; i++)
+		for (var i = MiniGameConstants.DIFFICULTY_EASY; i <= MiniGameConstants.DIFFICULTY_INSANE; i++)
 		{
 			_allowedPieceTypes.Add(ALLOWED_PIECE_TYPES);
 		}

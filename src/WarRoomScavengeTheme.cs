@@ -26,7 +26,7 @@ public class WarRoomScavengeTheme : BaseScavengeTheme
 		_backgroundName = "hack_middle_steel";
 		_backgroundColor = new Color (0.8f, 0.8f, 0.8f, 1f);
 		_allowedPieceTypes = new System.Collections.Generic.List<string[]>();
-		for (var i = 0; i <= 3; i++)
+		for (var i = MiniGameConstants.DIFFICULTY_EASY; i <= MiniGameConstants.DIFFICULTY_INSANE; i++)
 		{
 			_allowedPieceTypes.Add(ALLOWED_PIECE_TYPES);
 		}

@@ -27,19 +27,19 @@ public class WildcardPiece: PersuadePiece {
 		// cycle, wrapping from charm back to logic.
 		_icon2Type = Random.Range(0, 5);
 		switch(_icon2Type) {
-		case 0:
+		case TYPE_LOGIC:
 			_icon = new FSprite("persuade_logic");
 			_icon2 = new FSprite("persuade_flattery");
 			break;
-		case 1:
+		case TYPE_FLATTERY:
 			_icon = new FSprite("persuade_flattery");
 			_icon2 = new FSprite("persuade_coercion");
 			break;
-		case 2:
+		case TYPE_COERCION:
 			_icon = new FSprite("persuade_coercion");
 			_icon2 = new FSprite("persuade_empathy");
 			break;
-		case 3:
+		case TYPE_EMPATHY:
 			_icon = new FSprite("persuade_empathy");
 			_icon2 = new FSprite("persuade_charm");
 			break;
@@ -83,20 +83,20 @@ public class WildcardPiece: PersuadePiece {
 		if(_alpha > 1f) {
 			_icon.SetElementByName(_icon2.element.name);
 			_icon2Type++;
-			if(_icon2Type > 4) {
+			if(_icon2Type > TYPE_CHARM) {
 				_icon2Type = 0;
 			}
 			switch(_icon2Type) {
-			case 0:
+			case TYPE_LOGIC:
 				_icon2.SetElementByName("persuade_flattery");
 				break;
-			case 1:
+			case TYPE_FLATTERY:
 				_icon2.SetElementByName("persuade_coercion");
 				break;
-			case 2:
+			case TYPE_COERCION:
 				_icon2.SetElementByName("persuade_empathy");
 				break;
-			case 3:
+			case TYPE_EMPATHY:
 				_icon2.SetElementByName("persuade_charm");
 				break;
 			default:
