@@ -41,7 +41,7 @@ public abstract class BaseScreen : FContainer
 	protected void ShowContent(bool keepDocument)
 	{
 		EighthContinentBehaviour behaviour = EighthContinentBehaviour.INSTANCE;
-		FContainerBrowser orientationBrowser = UIConstants.IsLandscape() ? (FContainerBrowser)behaviour.doublePageBrowser : behaviour.singlePageBrowser;
+		FContainerBrowser orientationBrowser = UIConstants.IsLandscape() ? behaviour.doublePageBrowser : behaviour.singlePageBrowser;
 		if (browser != orientationBrowser)
 		{
 			if (browser != null)

@@ -446,10 +446,10 @@ public class EighthContinentBehaviour : MonoBehaviour, OptionSelectionListener {
 		if (Futile.screen.currentOrientation == ScreenOrientation.Portrait ||  Futile.screen.currentOrientation == ScreenOrientation.PortraitUpsideDown) {//portrait
 			// The label shrinks as the text gets longer. A 10 character message gets 50/50 = 1.0
 			// times the default scale, and a 60 character message gets 50/100 = 0.5 times.
-			toastLabel.scale = (50f / (40f + (float)message.Length)) * UIConstants.STYLE.defaultLabelScale;
+			toastLabel.scale = (50f / (40f + message.Length)) * UIConstants.STYLE.defaultLabelScale;
 			toastContainer.y = UIConstants.GAME_HEIGHT * (0.5f) - UIConstants.GAME_HEIGHT * 0.2f;
 		} else {
-			toastLabel.scale = (50f / (40f + (float)message.Length)) * UIConstants.STYLE.defaultLabelScale;
+			toastLabel.scale = (50f / (40f + message.Length)) * UIConstants.STYLE.defaultLabelScale;
 			toastContainer.y = UIConstants.GAME_HEIGHT * (0.5f) - UIConstants.GAME_HEIGHT * 0.2f;
 		}
 		toastContainer.AddChild(toastLabel);

@@ -43,7 +43,7 @@ public partial class EighthContinentStory : Story
 		eighthContinentPage.AddOption("Look at what's for sale again?", "020", new PageVisitedOptionCondition("016"));
 		eighthContinentPage.AddOption("See if you can salvage anything at the entrance?", "017", new PageNotVisitedOptionCondition("017"));
 		// Scavenging again at 025 is available only after 017 and before 022.
-		eighthContinentPage.AddOption("Try scavenging the area outside the North Gate again?", "025", new AndOptionCondition(new PageVisitedOptionCondition("017"), new PageNotVisitedOptionCondition("022"), new object[0]));
+		eighthContinentPage.AddOption("Try scavenging the area outside the North Gate again?", "025", new AndOptionCondition(new PageVisitedOptionCondition("017"), new PageNotVisitedOptionCondition("022")));
 		// Leaving for page 1206 requires pages 016, 017 and 015 all visited; dropping any of the
 		// three conditions lets the player head north before finishing that area.
 		eighthContinentPage.AddOption("You've put it off for long enough. Time to head north.", "1206", new AndOptionCondition(new PageVisitedOptionCondition("016"), new PageVisitedOptionCondition("017"), new PageVisitedOptionCondition("015")));

@@ -18,9 +18,7 @@ public partial class EighthContinentStory : Story {
         // Pages 094, 120 and 131 each raise document_counter by one as they add a paper item.
         page.AddPageVisitAction(new AddToCounterPageVisitAction("document_counter", 1));
         page.AddPageVisitAction(new AddToCounterPageVisitAction("completionist_counter", 1));
-        // Casting one condition to OptionCondition matches the AndOptionCondition argument used on
-        // other lines, so both forms fit the same parameter.
-        page.AddOption("Scavenge the camp now?", "088", (OptionCondition) new PageNotVisitedOptionCondition("088"));
+        page.AddOption("Scavenge the camp now?", "088", new PageNotVisitedOptionCondition("088"));
         // The second scavenge is offered only after the first camp scavenge at 088, and stops once
         // 090 has been reached.
         page.AddOption("Scavenge the encampment area again?", "089", new AndOptionCondition(new PageVisitedOptionCondition("088"), new PageNotVisitedOptionCondition("090")));
@@ -34,7 +32,7 @@ public partial class EighthContinentStory : Story {
         // This option has no condition, so the player can repeat page 093 any number of times.
         // Each arrival here costs another 8 mind.
         page.AddOption("Scavenge again?", "093");
-        page.AddOption("Scavenge the camp now?", "088", (OptionCondition) new PageNotVisitedOptionCondition("088"));
+        page.AddOption("Scavenge the camp now?", "088", new PageNotVisitedOptionCondition("088"));
         // This uses the same 088 and 090 gating as page 094, so the two pages always offer the
         // same camp options.
         page.AddOption("Scavenge the encampment area again instead?", "089", new AndOptionCondition(new PageVisitedOptionCondition("088"), new PageNotVisitedOptionCondition("090")));
@@ -97,9 +95,9 @@ public partial class EighthContinentStory : Story {
         page.AddOption("Do you attempt to negotiate the descent?", "105");
         // Both binocular views depend on the same item, so without the binoculars only the descent
         // and the gates remain, and the gates drop out once 103 has been visited.
-        page.AddOption("Or will you look closer at the activity in the opposite rock face?", "109", (OptionCondition) new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_DADS_BINOCULARS));
-        page.AddOption("You could use your binoculars to look closer at the crowd in the square.", "106", (OptionCondition) new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_DADS_BINOCULARS));
-        page.AddOption("Or will you return to the entrance, and approach the gates?", "103", (OptionCondition) new PageNotVisitedOptionCondition("103"));
+        page.AddOption("Or will you look closer at the activity in the opposite rock face?", "109", new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_DADS_BINOCULARS));
+        page.AddOption("You could use your binoculars to look closer at the crowd in the square.", "106", new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_DADS_BINOCULARS));
+        page.AddOption("Or will you return to the entrance, and approach the gates?", "103", new PageNotVisitedOptionCondition("103"));
         return page;
     }
     
@@ -118,13 +116,13 @@ public partial class EighthContinentStory : Story {
         page.AddOption("Ask to be sent straight through.", "110");
         // The war question appears only after the crowd was viewed at 106, which itself needs the
         // binoculars.
-        page.AddOption("Sensing advantage, you could first ask about how war preparations are going?", "116", (OptionCondition) new PageVisitedOptionCondition("106"));
+        page.AddOption("Sensing advantage, you could first ask about how war preparations are going?", "116", new PageVisitedOptionCondition("106"));
         return page;
     }
     
     protected EighthContinentPage CreatePage_105() {
         EighthContinentPage page = new EighthContinentPage("105");
-        page.AddOption("Will you use your rope to abseil down and decide exactly where you'll enter until you're a little nearer?", "114", (OptionCondition) new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_ROPE));
+        page.AddOption("Will you use your rope to abseil down and decide exactly where you'll enter until you're a little nearer?", "114", new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_ROPE));
         page.AddOption("Will you pick your way down, heading straight for the sewer outlet?", "115");
         page.AddOption("Or will you climb down, heading for the open window?", "118");
         return page;
@@ -135,7 +133,7 @@ public partial class EighthContinentStory : Story {
         page.AddPageVisitAction(new AlterMindPageVisitAction(-6));
         // This option is gated only by the binoculars, so 107 can be reached here even if it was
         // visited before. Page 109 also gates on 107 not being visited.
-        page.AddOption("Will you look for Ben amid the crowd?", "107", (OptionCondition) new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_DADS_BINOCULARS));
+        page.AddOption("Will you look for Ben amid the crowd?", "107", new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_DADS_BINOCULARS));
         page.AddOption("Or will you look closer at the activity in the opposite rock face?", "109", new AndOptionCondition(new PageNotVisitedOptionCondition("109"), new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_DADS_BINOCULARS)));
         page.AddOption("Or will you attempt to negotiate the descent?", "105");
         return page;
@@ -145,7 +143,7 @@ public partial class EighthContinentStory : Story {
         EighthContinentPage page = new EighthContinentPage("107");
         page.AddPageVisitAction(new AlterMindPageVisitAction(-4));
         page.AddOption("There is, however, time to look closer at the activity in the opposite rock face.", "109", new AndOptionCondition(new PageNotVisitedOptionCondition("109"), new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_DADS_BINOCULARS)));
-        page.AddOption("Will you return to the gate you spotted upon your arrival?", "103", (OptionCondition) new PageNotVisitedOptionCondition("103"));
+        page.AddOption("Will you return to the gate you spotted upon your arrival?", "103", new PageNotVisitedOptionCondition("103"));
         page.AddOption("You've wasted enough time; it's time to negotiate the descent.", "105");
         return page;
     }
@@ -163,7 +161,7 @@ public partial class EighthContinentStory : Story {
         page.AddPageVisitAction(new AlterMindPageVisitAction(2));
         page.AddOption("It's time to negotiate the descent.", "105");
         page.AddOption("Or would you like to use your binoculars to look closer at the crowd in the square first?", "107", new AndOptionCondition(new PageNotVisitedOptionCondition("107"), new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_DADS_BINOCULARS)));
-        page.AddOption("Or perhaps you'd rather return to the entrance, and approach the gates?", "103", (OptionCondition) new PageNotVisitedOptionCondition("103"));
+        page.AddOption("Or perhaps you'd rather return to the entrance, and approach the gates?", "103", new PageNotVisitedOptionCondition("103"));
         return page;
     }
 
@@ -173,7 +171,7 @@ public partial class EighthContinentStory : Story {
         page.AddOption("Try some subtle persuasion?", "035");
         // Like the war question on 104, the parade answer depends on having seen the square at
         // 106.
-        page.AddOption("Say that you're here to attend the parade?", "123", (OptionCondition) new PageVisitedOptionCondition("106"));
+        page.AddOption("Say that you're here to attend the parade?", "123", new PageVisitedOptionCondition("106"));
         page.AddOption("Do you merely ask the guard what the Militant Imperative is?", "112");
         return page;
     }
@@ -195,8 +193,8 @@ public partial class EighthContinentStory : Story {
         // This pair of options splits on whether 102 was visited. The player goes back to the
         // ridge at 113 if the path was already taken, otherwise to the path itself, so exactly one
         // appears. Pages 116, 123 and 125 repeat this split.
-        page.AddOption("Will you head back to the ridge that flanks The Chasm?", "113", (OptionCondition) new PageVisitedOptionCondition("102"));
-        page.AddOption("Will you take the path you saw earlier, which flanks the eastern edge of The Chasm?", "102", (OptionCondition) new PageNotVisitedOptionCondition("102"));
+        page.AddOption("Will you head back to the ridge that flanks The Chasm?", "113", new PageVisitedOptionCondition("102"));
+        page.AddOption("Will you take the path you saw earlier, which flanks the eastern edge of The Chasm?", "102", new PageNotVisitedOptionCondition("102"));
         page.AddOption("Or will you attempt to rush past the guards?", "125");
         return page;
     }
@@ -207,7 +205,7 @@ public partial class EighthContinentStory : Story {
         page.AddOption("It's time to negotiate the descent.", "105");
         // Unlike 102, this option to 109 does not check for the binoculars, so it is offered even
         // without them.
-        page.AddOption("Or perhaps there's time to look closer at the activity you spotted in the opposite rock face?", "109", (OptionCondition) new PageNotVisitedOptionCondition("109"));
+        page.AddOption("Or perhaps there's time to look closer at the activity you spotted in the opposite rock face?", "109", new PageNotVisitedOptionCondition("109"));
         page.AddOption("You could use your binoculars to look closer at the crowd in the square.", "106", new AndOptionCondition(new PageNotVisitedOptionCondition("106"), new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_DADS_BINOCULARS)));
         return page;
     }
@@ -216,11 +214,11 @@ public partial class EighthContinentStory : Story {
         EighthContinentPage page = new EighthContinentPage("114");
         page.AddPageVisitAction(new AlterMindPageVisitAction(1));
         page.AddOption("Will you start to shimmy across the cliff face towards the balcony?", "119");
-        page.AddOption("Will you rappel further down, and head for the open window?", "118", (OptionCondition) new PageNotVisitedOptionCondition("118"));
+        page.AddOption("Will you rappel further down, and head for the open window?", "118", new PageNotVisitedOptionCondition("118"));
         // This pair of options splits on whether 118 was visited. On a return the player goes to
         // 1215 instead, so 118's visit actions and options are not reached twice. The same split
         // appears on 119, 124, 131 and 132.
-        page.AddOption("Will you rappel down further, and make for the open window once again?", "1215", (OptionCondition) new PageVisitedOptionCondition("118"));
+        page.AddOption("Will you rappel down further, and make for the open window once again?", "1215", new PageVisitedOptionCondition("118"));
         page.AddOption("Or will you make for the sewer outlet?", "115");
         return page;
     }
@@ -240,9 +238,9 @@ public partial class EighthContinentStory : Story {
         page.AddOption("\"Yes, I'm open to the idea of joining the Phalanx, but I want to look around first.\"", "126");
         // This leads back to the guard conversation only if it has not been held yet. Otherwise
         // the player must pick the ridge, the path or the rush.
-        page.AddOption("\"I am not here to be recruited.\"", "110", (OptionCondition) new PageNotVisitedOptionCondition("110"));
-        page.AddOption("Will you head back to the ridge that flanks The Chasm?", "113", (OptionCondition) new PageVisitedOptionCondition("102"));
-        page.AddOption("Will you take the path you saw earlier, which flanks the eastern edge of The Chasm?", "102", (OptionCondition) new PageNotVisitedOptionCondition("102"));
+        page.AddOption("\"I am not here to be recruited.\"", "110", new PageNotVisitedOptionCondition("110"));
+        page.AddOption("Will you head back to the ridge that flanks The Chasm?", "113", new PageVisitedOptionCondition("102"));
+        page.AddOption("Will you take the path you saw earlier, which flanks the eastern edge of The Chasm?", "102", new PageNotVisitedOptionCondition("102"));
         page.AddOption("Will you attempt to rush past the guards?", "125");
         return page;
     }
@@ -260,9 +258,9 @@ public partial class EighthContinentStory : Story {
         // The missing-gloves and present-gloves conditions are opposites, so exactly one sewer
         // option appears. Whether the window option at 120 is also offered depends on the same
         // gloves item.
-        page.AddOption("You don't see the point risking injury, when another way in is available. You head towards the sewer entrance.", "115", (OptionCondition) new InventoryItemMissingOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_STURDY_GLOVES));
-        page.AddOption("Even though you have gloves, you don't want to risk it, so you head for the sewer.", "115", (OptionCondition) new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_STURDY_GLOVES));
-        page.AddOption("This is a perfect time to put your sturdy gloves to good use. You attempt to go through the window.", "120", (OptionCondition) new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_STURDY_GLOVES));
+        page.AddOption("You don't see the point risking injury, when another way in is available. You head towards the sewer entrance.", "115", new InventoryItemMissingOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_STURDY_GLOVES));
+        page.AddOption("Even though you have gloves, you don't want to risk it, so you head for the sewer.", "115", new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_STURDY_GLOVES));
+        page.AddOption("This is a perfect time to put your sturdy gloves to good use. You attempt to go through the window.", "120", new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_STURDY_GLOVES));
         page.AddOption("Explore the cliff face for other entry points instead.", "114", new AndOptionCondition(new PageNotVisitedOptionCondition("114"), new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_ROPE)));
         // All three conditions must hold: the cliff was explored at 114, the balcony at 119 is
         // still unseen, and the rope is still held. In that case this goes to 1214, not straight
@@ -275,10 +273,10 @@ public partial class EighthContinentStory : Story {
         EighthContinentPage page = new EighthContinentPage("119");
         // These two gloves conditions are opposites, so only one way of swinging to the balcony is
         // ever shown: 129 with gloves, or 128, which costs mind and body, without them.
-        page.AddOption("Happy that you have just the thing, will you swing out for the balcony?", "129", (OptionCondition) new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_STURDY_GLOVES));
-        page.AddOption("Gloves would help, but they are not essential; will you swing for the balcony anyway?", "128", (OptionCondition) new InventoryItemMissingOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_STURDY_GLOVES));
-        page.AddOption("Or will you give up on the idea, and head instead for the open window?", "118", (OptionCondition) new PageNotVisitedOptionCondition("118"));
-        page.AddOption("Or will you give up on the idea, and head back to the open window?", "1215", (OptionCondition) new PageVisitedOptionCondition("118"));
+        page.AddOption("Happy that you have just the thing, will you swing out for the balcony?", "129", new InventoryItemPresentOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_STURDY_GLOVES));
+        page.AddOption("Gloves would help, but they are not essential; will you swing for the balcony anyway?", "128", new InventoryItemMissingOptionCondition(EighthContinentInventoryItemFactory.ITEM_ID_STURDY_GLOVES));
+        page.AddOption("Or will you give up on the idea, and head instead for the open window?", "118", new PageNotVisitedOptionCondition("118"));
+        page.AddOption("Or will you give up on the idea, and head back to the open window?", "1215", new PageVisitedOptionCondition("118"));
         page.AddOption("Or perhaps make for the sewer outlet?", "115");
         return page;
     }
@@ -314,9 +312,9 @@ public partial class EighthContinentStory : Story {
     protected EighthContinentPage CreatePage_123() {
         EighthContinentPage page = new EighthContinentPage("123");
         page.AddPageVisitAction(new AlterMindPageVisitAction(-5));
-        page.AddOption("Try some subtle persuasion?", "035", (OptionCondition) new PageNotVisitedOptionCondition("035"));
-        page.AddOption("Will you head back to the ridge that flanks The Chasm?", "113", (OptionCondition) new PageVisitedOptionCondition("102"));
-        page.AddOption("Will you take the path you saw earlier, which flanks the eastern edge of The Chasm?", "102", (OptionCondition) new PageNotVisitedOptionCondition("102"));
+        page.AddOption("Try some subtle persuasion?", "035", new PageNotVisitedOptionCondition("035"));
+        page.AddOption("Will you head back to the ridge that flanks The Chasm?", "113", new PageVisitedOptionCondition("102"));
+        page.AddOption("Will you take the path you saw earlier, which flanks the eastern edge of The Chasm?", "102", new PageNotVisitedOptionCondition("102"));
         page.AddOption("Will you attempt to rush past the guards?", "125");
         // This option is hidden once 116 has been visited, so the war question can only be asked
         // once on this route.
@@ -328,8 +326,8 @@ public partial class EighthContinentStory : Story {
         EighthContinentPage page = new EighthContinentPage("124");
         page.AddPageVisitAction(new AlterMindPageVisitAction(-5));
         page.AddOption("You decide to head towards the sewer.", "115");
-        page.AddOption("You decide to head for the open window.", "118", (OptionCondition) new PageNotVisitedOptionCondition("118"));
-        page.AddOption("You decide to return to the open window.", "1215", (OptionCondition) new PageVisitedOptionCondition("118"));
+        page.AddOption("You decide to head for the open window.", "118", new PageNotVisitedOptionCondition("118"));
+        page.AddOption("You decide to return to the open window.", "1215", new PageVisitedOptionCondition("118"));
         return page;
     }
     
@@ -338,8 +336,8 @@ public partial class EighthContinentStory : Story {
         page.AddPageVisitAction(new AlterMindPageVisitAction(-7));
         // The rush costs both mind (-7) and body (-8). No collapse target is set on this page.
         page.AddPageVisitAction(new AlterBodyPageVisitAction(-8));
-        page.AddOption("Still seeing stars, you must head back to the ridge that flanks The Chasm.", "113", (OptionCondition) new PageVisitedOptionCondition("102"));
-        page.AddOption("Still seeing stars, you must take the path you saw earlier, which flanks the eastern edge of The Chasm.", "102", (OptionCondition) new PageNotVisitedOptionCondition("102"));
+        page.AddOption("Still seeing stars, you must head back to the ridge that flanks The Chasm.", "113", new PageVisitedOptionCondition("102"));
+        page.AddOption("Still seeing stars, you must take the path you saw earlier, which flanks the eastern edge of The Chasm.", "102", new PageNotVisitedOptionCondition("102"));
         return page;
     }
     
@@ -390,8 +388,8 @@ public partial class EighthContinentStory : Story {
         page.AddPageVisitAction(new AddInventoryItemPageVisitAction(EighthContinentInventoryItemFactory.ITEM_ID_MILITANT_IMPERATIVE));
         page.AddPageVisitAction(new AddToCounterPageVisitAction("document_counter", 1));
         page.AddOption("Will you head straight for the sewer outlet you spotted earlier?", "115");
-        page.AddOption("Or will you climb down further, and make for the open window?", "118", (OptionCondition) new PageNotVisitedOptionCondition("118"));
-        page.AddOption("Or will you climb down further, and make for the open window once again?", "1215", (OptionCondition) new PageVisitedOptionCondition("118"));
+        page.AddOption("Or will you climb down further, and make for the open window?", "118", new PageNotVisitedOptionCondition("118"));
+        page.AddOption("Or will you climb down further, and make for the open window once again?", "1215", new PageVisitedOptionCondition("118"));
         return page;
     }
     
@@ -399,8 +397,8 @@ public partial class EighthContinentStory : Story {
         EighthContinentPage page = new EighthContinentPage("132");
         page.AddPageVisitAction(new AlterMindPageVisitAction(1));
         page.AddOption("Will you head straight for the sewer outlet you spotted earlier?", "115");
-        page.AddOption("Or will you climb down further, and make for the open window?", "118", (OptionCondition) new PageNotVisitedOptionCondition("118"));
-        page.AddOption("Or will you climb down further, and make for the open window once again?", "1215", (OptionCondition) new PageVisitedOptionCondition("118"));
+        page.AddOption("Or will you climb down further, and make for the open window?", "118", new PageNotVisitedOptionCondition("118"));
+        page.AddOption("Or will you climb down further, and make for the open window once again?", "1215", new PageVisitedOptionCondition("118"));
         return page;
     }
     
@@ -479,8 +477,8 @@ public partial class EighthContinentStory : Story {
         page.AddPageVisitAction(new AddToCounterPageVisitAction("completionist_counter", 1));
         // Both options show the same text, but 202 is used only the first time. After that the
         // lift goes to 210, so 202 is not entered twice.
-        page.AddOption("Glad to have this insight into the person you hope to meet, you get into the lift.", "202", (OptionCondition) new PageNotVisitedOptionCondition("202"));
-        page.AddOption("Glad to have this insight into the person you hope to meet, you get into the lift.", "210", (OptionCondition) new PageVisitedOptionCondition("202"));
+        page.AddOption("Glad to have this insight into the person you hope to meet, you get into the lift.", "202", new PageNotVisitedOptionCondition("202"));
+        page.AddOption("Glad to have this insight into the person you hope to meet, you get into the lift.", "210", new PageVisitedOptionCondition("202"));
         return page;
     }
     
@@ -493,7 +491,7 @@ public partial class EighthContinentStory : Story {
         page.AddOption("Say, \"I'm looking for the General?\"", "216");
         // MindMoreThan(44) means a mind of at least 45, which matches the "[Mind 45]" label. If
         // the threshold changes, the label must change with it.
-        page.AddOption("[Mind 45] Say, \"You seen my mop, guys?\"", "218", (OptionCondition) new MindMoreThanOptionCondition(44));
+        page.AddOption("[Mind 45] Say, \"You seen my mop, guys?\"", "218", new MindMoreThanOptionCondition(44));
         return page;
     }
     
@@ -515,7 +513,7 @@ public partial class EighthContinentStory : Story {
         // The visit action asks to remove one pamphlet. These actions run even if the page is
         // reached by a path where the pamphlet was never picked up.
         page.AddPageVisitAction(new RemoveInventoryItemPageVisitAction(EighthContinentInventoryItemFactory.ITEM_ID_DR_GRAHAM_PAMPHLET, 1));
-        page.AddOption("You return to the square.", "160", (OptionCondition) new PageNotVisitedOptionCondition("160"));
+        page.AddOption("You return to the square.", "160", new PageNotVisitedOptionCondition("160"));
         // Both later returns need the "mines" counter above 4, which pages 151, 154, 155 and 156
         // raise by one each, so at least five such visits are needed. Before that, once 160 is
         // visited, this page offers no option at all.
@@ -544,7 +542,7 @@ public partial class EighthContinentStory : Story {
         page.AddPageVisitAction(new AlterMindPageVisitAction(-4));
         // Pages 148 and 150 each offer the other's question until it has been visited, so both can
         // be asked in either order before 149.
-        page.AddOption("Do you ask, \"Why do they want to hang onto people so much?\"", "150", (OptionCondition) new PageNotVisitedOptionCondition("150"));
+        page.AddOption("Do you ask, \"Why do they want to hang onto people so much?\"", "150", new PageNotVisitedOptionCondition("150"));
         page.AddOption("You politely, but hastily, bid the man farewell.", "149");
         return page;
     }
@@ -560,7 +558,7 @@ public partial class EighthContinentStory : Story {
         EighthContinentPage page = new EighthContinentPage("150");
         page.AddPageVisitAction(new AlterMindPageVisitAction(-4));
         // This is the same mutual check as on 148, which stops a loop between the two questions.
-        page.AddOption("\"How will you escape The Chasm if you ever want to?\"", "148", (OptionCondition) new PageNotVisitedOptionCondition("148"));
+        page.AddOption("\"How will you escape The Chasm if you ever want to?\"", "148", new PageNotVisitedOptionCondition("148"));
         page.AddOption("You say a speedy farewell to the trader.", "149");
         return page;
     }
@@ -598,7 +596,7 @@ public partial class EighthContinentStory : Story {
         EighthContinentPage page = new EighthContinentPage("154");
         page.AddPageVisitAction(new AddToCounterPageVisitAction("mines", 1));
         page.AddPageVisitAction(new AlterMindPageVisitAction(1));
-        page.AddOption("\"How can I get into this... Nursery?\"", "155", (OptionCondition) new PageNotVisitedOptionCondition("155"));
+        page.AddOption("\"How can I get into this... Nursery?\"", "155", new PageNotVisitedOptionCondition("155"));
         page.AddOption("\"How can I find out if Ben is here, somewhere in The Chasm?\"", "156");
         return page;
     }
