@@ -112,8 +112,8 @@ public class BaseScavengeTheme : ScavengeTheme
 		
 		// The list must hold an entry for each difficulty value, or this throws.
 		int allowedPieceTypesCount = _allowedPieceTypes[difficulty].Length;
-		float ftc = allowedPieceTypesCount / 5.0f;
-		timeBonusFactor *= ftc * ftc;
+		float typeCountRatio = allowedPieceTypesCount / 5.0f;
+		timeBonusFactor *= typeCountRatio * typeCountRatio;
 		
 		return timeBonusFactor;
 	}

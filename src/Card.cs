@@ -77,18 +77,18 @@ public class Card : PlayerPrefsSerializable
 	/// </summary>
 	public virtual bool Cooldown()
 	{
-		bool isOnCooldown = false;
+		bool cooldownEnded = false;
 		
 		if (_cooldownRemaining > 0)
 		{
 			_cooldownRemaining--;
 			if (_cooldownRemaining == 0)
 			{
-				isOnCooldown = true;
+				cooldownEnded = true;
 			}
 		}
 		
-		return isOnCooldown;
+		return cooldownEnded;
 	}
 	
 	/// <summary>

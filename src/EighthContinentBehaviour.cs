@@ -483,12 +483,12 @@ public class EighthContinentBehaviour : MonoBehaviour, OptionSelectionListener {
 				container.AddChild(icon);
 				
 				// tick
-				FSprite trophy = new FSprite("tick");
-				trophy.color = new Color(0.3f, 0.7f, 0.3f, 1.0f);
-				trophy.x = -80.0f;
-				trophy.y = -10.0f;
-				trophy.scale = 20.0f / trophy.element.sourceSize.x;
-				container.AddChild(trophy);
+				FSprite tick = new FSprite("tick");
+				tick.color = new Color(0.3f, 0.7f, 0.3f, 1.0f);
+				tick.x = -80.0f;
+				tick.y = -10.0f;
+				tick.scale = 20.0f / tick.element.sourceSize.x;
+				container.AddChild(tick);
 				
 				// get and show name
 				FLabel name = new FLabel(UIConstants.STYLE.fontNameBoldItalic, achievementList[i].GetName());
@@ -522,10 +522,10 @@ public class EighthContinentBehaviour : MonoBehaviour, OptionSelectionListener {
 				Go.to(container, 0.25f, tweenConfig);
 				
 				// set up a tween to remove the achievement after 3s
-				GoTweenConfig tweenConfig2 = new GoTweenConfig();
-				tweenConfig2.setDelay(showTime + 3.0f);
-				tweenConfig2.floatProp("alpha", 0, false);
-				Go.to(container, 0.75f, tweenConfig2);
+				GoTweenConfig fadeOutTweenConfig = new GoTweenConfig();
+				fadeOutTweenConfig.setDelay(showTime + 3.0f);
+				fadeOutTweenConfig.floatProp("alpha", 0, false);
+				Go.to(container, 0.75f, fadeOutTweenConfig);
 				
 				// increment show time
 				showTime += 4.0f;
@@ -533,13 +533,13 @@ public class EighthContinentBehaviour : MonoBehaviour, OptionSelectionListener {
 			}
 			
 			// set up a tween to complete after the last achevement
-			GoTweenConfig tweenConfig3 = new GoTweenConfig();
+			GoTweenConfig clearTweenConfig = new GoTweenConfig();
 			// The alpha tween to 1.0 does nothing visible. It only acts as a timer so that
 			// ClearAchievements removes every award container after the last one has finished.
-			tweenConfig3.setDelay(showTime);
-			tweenConfig3.floatProp("alpha", 1.0f, false);
-			tweenConfig3.onComplete(ClearAchievements);
-			Go.to(achievementsLayer, 0.1f, tweenConfig3);
+			clearTweenConfig.setDelay(showTime);
+			clearTweenConfig.floatProp("alpha", 1.0f, false);
+			clearTweenConfig.onComplete(ClearAchievements);
+			Go.to(achievementsLayer, 0.1f, clearTweenConfig);
 		}
 	}
 	

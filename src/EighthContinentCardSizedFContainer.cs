@@ -213,16 +213,16 @@ public class EighthContinentCardSizedFContainer : SizedFContainer
         technicalScaleAndMoveConfig.floatProp( "y", 169, false );
         technicalScaleAndMoveConfig.setEaseType( GoEaseType.BounceOut );
 
-        GoTweenConfig scaleUpfadeOutConfig = new GoTweenConfig();
-        scaleUpfadeOutConfig.floatProp( "scale", UIConstants.STYLE.defaultLabelScale * 0.5f, false );
-        scaleUpfadeOutConfig.floatProp( "alpha", 0.0f, false );
+        GoTweenConfig shrinkAndFadeOutConfig = new GoTweenConfig();
+        shrinkAndFadeOutConfig.floatProp( "scale", UIConstants.STYLE.defaultLabelScale * 0.5f, false );
+        shrinkAndFadeOutConfig.floatProp( "alpha", 0.0f, false );
 
         // The timeline is a 1 s bounce to (107,169) at 1.5x label scale, a 0.25 s hold, then 0.25
         // s shrinking to 0.5x while fading to zero, for 1.5 s in total.
         GoTweenChain tweenChain = new GoTweenChain();
         tweenChain.append( new GoTween( _usesParticleLabel, 1.0f, technicalScaleAndMoveConfig ) );
         tweenChain.appendDelay( 0.25f );
-        tweenChain.append( new GoTween( _usesParticleLabel, 0.25f, scaleUpfadeOutConfig ) );
+        tweenChain.append( new GoTween( _usesParticleLabel, 0.25f, shrinkAndFadeOutConfig ) );
         tweenChain.play();
     }
 

@@ -22,13 +22,13 @@ public class FSpriteAnimator
     public void Update(float deltaTime)
     {
         _frameTime += deltaTime;
-        int frameIndex = _frameIndex;
+        int previousFrameIndex = _frameIndex;
         while (_frameTime >= _animation.frameSeconds[_frameIndex])
         {
             _frameTime -= _animation.frameSeconds[_frameIndex];
             _frameIndex = (_frameIndex + 1) % _animation.frameSeconds.Count;
         }
-        if (target != null && frameIndex != _frameIndex)
+        if (target != null && previousFrameIndex != _frameIndex)
         {
             target.SetElementByName(GetCurrentFrame());
         }

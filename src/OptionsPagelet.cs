@@ -30,11 +30,11 @@ public class OptionsPagelet : FContainerPagelet
         bool achievementsAvailable = autoSavingAllowed || (EighthContinentBehaviour.INSTANCE.currentBookmark != null && "stats_and_achievements".Equals(EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentPageId()));
         
         // Each button gets an eighth of the 440 height, 55 units.
-        float baseCredY = GetHeight()/8;
+        float buttonHeight = GetHeight()/8;
         float pageWidth = GetWidth();
         float tickZoneWidth = pageWidth * 1.0f/6f;
         // First button centre sits half a row below the top: 220 - 27.5 = 192.5.
-        float y = GetHeight() / 2 - baseCredY*0.5f;
+        float y = GetHeight() / 2 - buttonHeight*0.5f;
         
         Button resumeButton = new ChangeColorButton("option_button", _style.backgroundColor, _style.backgroundPressedColor);
         resumeButton.x = 0f;
@@ -44,7 +44,7 @@ public class OptionsPagelet : FContainerPagelet
         resumeButton.AddLabel(_style.fontNameBoldItalic, "Resume", UIConstants.DIALOG_STYLE.textColor);
         resumeButton.label.scale = _style.defaultLabelScale;
         AddChild(resumeButton);
-        y-=baseCredY;
+        y-=buttonHeight;
         
         Button achievementsButton;
         // When unavailable the button gets the disabled art and no release handler, so tapping it
@@ -67,7 +67,7 @@ public class OptionsPagelet : FContainerPagelet
         achievementsButton.AddLabel(_style.fontNameBoldItalic, "Achievements", UIConstants.DIALOG_STYLE.textColor);
         achievementsButton.label.scale = _style.defaultLabelScale;
         AddChild(achievementsButton);
-        y-=baseCredY;
+        y-=buttonHeight;
         
         Button saveBookmarkButton;
         if (autoSavingAllowed)
@@ -88,7 +88,7 @@ public class OptionsPagelet : FContainerPagelet
         saveBookmarkButton.AddLabel(_style.fontNameBoldItalic, "Save bookmark", UIConstants.DIALOG_STYLE.textColor);
         saveBookmarkButton.label.scale = _style.defaultLabelScale;
         AddChild(saveBookmarkButton);
-        y-=baseCredY;
+        y-=buttonHeight;
         
         Button loadBookmarkButton = new ChangeColorButton("option_button", _style.backgroundColor, _style.backgroundPressedColor);
         loadBookmarkButton.x = 0f;
@@ -98,7 +98,7 @@ public class OptionsPagelet : FContainerPagelet
         loadBookmarkButton.AddLabel(_style.fontNameBoldItalic, "Load bookmark", UIConstants.DIALOG_STYLE.textColor);
         loadBookmarkButton.label.scale = _style.defaultLabelScale;
         AddChild(loadBookmarkButton);
-        y-=baseCredY;
+        y-=buttonHeight;
         
         Button helpButton = new ChangeColorButton("option_button", _style.backgroundColor, _style.backgroundPressedColor);
         helpButton.x = 0f;
@@ -108,7 +108,7 @@ public class OptionsPagelet : FContainerPagelet
         helpButton.AddLabel(_style.fontNameBoldItalic, "Help", UIConstants.DIALOG_STYLE.textColor);
         helpButton.label.scale = _style.defaultLabelScale;
         AddChild(helpButton);
-        y-=baseCredY;
+        y-=buttonHeight;
         
         Button creditsButton = new ChangeColorButton("option_button", _style.backgroundColor, _style.backgroundPressedColor);
         creditsButton.x = 0f;
@@ -118,7 +118,7 @@ public class OptionsPagelet : FContainerPagelet
         creditsButton.AddLabel(_style.fontNameBoldItalic, "Credits", UIConstants.DIALOG_STYLE.textColor);
         creditsButton.label.scale = _style.defaultLabelScale;
         AddChild(creditsButton);
-        y-=baseCredY;
+        y-=buttonHeight;
         
         Button titleButton = new ChangeColorButton("option_button", _style.backgroundColor, _style.backgroundPressedColor);
         titleButton.x = 0f;
@@ -128,7 +128,7 @@ public class OptionsPagelet : FContainerPagelet
         titleButton.AddLabel(_style.fontNameBoldItalic, "Return to title", UIConstants.DIALOG_STYLE.textColor);
         titleButton.label.scale = _style.defaultLabelScale;
         AddChild(titleButton);
-        y-=baseCredY;
+        y-=buttonHeight;
         
         Button quitButton = new ChangeColorButton("option_button", _style.backgroundColor, _style.backgroundPressedColor);
         quitButton.x = 0f;

@@ -70,10 +70,10 @@ public class PdaJournal1PageSizedFContainer : SizedFContainer
             pageTransitionDirection = true;
         }
 
-        // Despite the name, this is true for every page after the first one, because only the
-        // first call sees the -1 sentinel. It decides whether to tween at all.
-        bool firstEntry = (_currentEntryIndex != -1);
-        if(firstEntry)
+        // True for every page after the first one, because only the first call sees the -1
+        // sentinel. It decides whether to tween at all.
+        bool hasPreviousEntry = (_currentEntryIndex != -1);
+        if(hasPreviousEntry)
         {
             // Blocks the arrow handlers until the outgoing page's tween finishes, so only one
             // transition runs at a time.
@@ -104,7 +104,7 @@ public class PdaJournal1PageSizedFContainer : SizedFContainer
 
         currentEntryPage.AddChild(currentEntryBrowser);
 
-        if(firstEntry)
+        if(hasPreviousEntry)
         {
             // The new page starts squashed on the opposite side and grows to full width at x 0
             // over the same 0.25 s, so it crosses the outgoing page.

@@ -137,8 +137,8 @@ public class PdaJournal2PageSizedFContainer : SizedFContainer
 
         // True for every page after the first one; only the first call sees the -1 sentinel and
         // skips the tween.
-        bool firstEntry = (_currentEntryIndex != -1);
-        if(firstEntry)
+        bool hasPreviousEntry = (_currentEntryIndex != -1);
+        if(hasPreviousEntry)
         {
             // Blocks the arrow handlers until the outgoing page's fade completes.
             entryTweening = true;
@@ -166,7 +166,7 @@ public class PdaJournal2PageSizedFContainer : SizedFContainer
 
         currentEntryPage.AddChild(currentEntryBrowser);
 
-        if(firstEntry)
+        if(hasPreviousEntry)
         {
             if(pageTransitionDirection) currentEntryPage.x = -160;
             else currentEntryPage.x = 160;

@@ -131,21 +131,21 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 			}
 			_gameData.opponentMoodinessOneIn = moodinessOneIn;
 		} else {
-			string configParameterString2;
-			_configParametersDictionary.TryGetValue("opponentName", out configParameterString2);
+			string opponentNameConfigParameterString;
+			_configParametersDictionary.TryGetValue("opponentName", out opponentNameConfigParameterString);
 			// Underscores in the configured name become spaces, so a multi-word name can be passed
 			// as one parameter.
-			_gameData.opponentName = configParameterString2.Replace('_', ' ');
-			string configParameterString3;
-			_configParametersDictionary.TryGetValue("opponentPortrait", out configParameterString3);
-			_gameData.opponentPortraitElementName = configParameterString3;
-			string configParameterString4;
-			_configParametersDictionary.TryGetValue("logic", out configParameterString4);
+			_gameData.opponentName = opponentNameConfigParameterString.Replace('_', ' ');
+			string opponentPortraitConfigParameterString;
+			_configParametersDictionary.TryGetValue("opponentPortrait", out opponentPortraitConfigParameterString);
+			_gameData.opponentPortraitElementName = opponentPortraitConfigParameterString;
+			string logicConfigParameterString;
+			_configParametersDictionary.TryGetValue("logic", out logicConfigParameterString);
 			// Each configured susceptibility falls back to 2 when missing or unparsable and is
 			// clamped to 1 to 3. UpdateSusceptibility indexes DESCRIPTIONS with level - 1 and only
 			// has meter sprites for 1 to 3.
 			int maybeLogic;
-			if(!int.TryParse(configParameterString4, out maybeLogic)) {
+			if(!int.TryParse(logicConfigParameterString, out maybeLogic)) {
 				maybeLogic = 2;
 			}
 			if(maybeLogic < 1) {
@@ -154,10 +154,10 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 				maybeLogic = 3;
 			}
 			_gameData.opponentSusceptibilityLevels[PersuadePiece.TYPE_LOGIC] = maybeLogic;
-			string configParameterString5;
-			_configParametersDictionary.TryGetValue("flattery", out configParameterString5);
+			string flatteryConfigParameterString;
+			_configParametersDictionary.TryGetValue("flattery", out flatteryConfigParameterString);
 			int maybeFlattery;
-			if(!int.TryParse(configParameterString5, out maybeFlattery)) {
+			if(!int.TryParse(flatteryConfigParameterString, out maybeFlattery)) {
 				maybeFlattery = 2;
 			}
 			if(maybeFlattery < 1) {
@@ -166,10 +166,10 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 				maybeFlattery = 3;
 			}
 			_gameData.opponentSusceptibilityLevels[PersuadePiece.TYPE_FLATTERY] = maybeFlattery;
-			string configParameterString6;
-			_configParametersDictionary.TryGetValue("coercion", out configParameterString6);
+			string coercionConfigParameterString;
+			_configParametersDictionary.TryGetValue("coercion", out coercionConfigParameterString);
 			int maybeCoercion;
-			if(!int.TryParse(configParameterString6, out maybeCoercion)) {
+			if(!int.TryParse(coercionConfigParameterString, out maybeCoercion)) {
 				maybeCoercion = 2;
 			}
 			if(maybeCoercion < 1) {
@@ -178,10 +178,10 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 				maybeCoercion = 3;
 			}
 			_gameData.opponentSusceptibilityLevels[PersuadePiece.TYPE_COERCION] = maybeCoercion;
-			string configParameterString7;
-			_configParametersDictionary.TryGetValue("empathy", out configParameterString7);
+			string empathyConfigParameterString;
+			_configParametersDictionary.TryGetValue("empathy", out empathyConfigParameterString);
 			int maybeEmpathy;
-			if(!int.TryParse(configParameterString7, out maybeEmpathy)) {
+			if(!int.TryParse(empathyConfigParameterString, out maybeEmpathy)) {
 				maybeEmpathy = 2;
 			}
 			if(maybeEmpathy < 1) {
@@ -190,10 +190,10 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 				maybeEmpathy = 3;
 			}
 			_gameData.opponentSusceptibilityLevels[PersuadePiece.TYPE_EMPATHY] = maybeEmpathy;
-			string configParameterString8;
-			_configParametersDictionary.TryGetValue("charm", out configParameterString8);
+			string charmConfigParameterString;
+			_configParametersDictionary.TryGetValue("charm", out charmConfigParameterString);
 			int maybeCharm;
-			if(!int.TryParse(configParameterString8, out maybeCharm)) {
+			if(!int.TryParse(charmConfigParameterString, out maybeCharm)) {
 				maybeCharm = 2;
 			}
 			if(maybeCharm < 1) {
@@ -202,17 +202,17 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 				maybeCharm = 3;
 			}
 			_gameData.opponentSusceptibilityLevels[PersuadePiece.TYPE_CHARM] = maybeCharm;
-			string configParameterString9;
-			_configParametersDictionary.TryGetValue("moodinessOneIn", out configParameterString9);
+			string moodinessOneInConfigParameterString;
+			_configParametersDictionary.TryGetValue("moodinessOneIn", out moodinessOneInConfigParameterString);
 			int maybeMoodiness;
-			if(!int.TryParse(configParameterString9, out maybeMoodiness)) {
+			if(!int.TryParse(moodinessOneInConfigParameterString, out maybeMoodiness)) {
 				maybeMoodiness = 100;
 			}
 			// Unlike the levels, the moodiness value is not clamped.
 			_gameData.opponentMoodinessOneIn = maybeMoodiness;
-			string configParameterString10;
-			_configParametersDictionary.TryGetValue("difficulty", out configParameterString10);
-			_difficulty = MiniGameConstants.GetDifficulty(configParameterString10);
+			string difficultyConfigParameterString;
+			_configParametersDictionary.TryGetValue("difficulty", out difficultyConfigParameterString);
+			_difficulty = MiniGameConstants.GetDifficulty(difficultyConfigParameterString);
 			if(_difficulty == MiniGameConstants.DIFFICULTY_EASY) {
 				_gameData.persuasionRequired = 120;
 				_gameData.turnsRemaining = 20;
@@ -314,16 +314,16 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 			_gameOverIcon.SetElementByName(iconName);
 			_gameOverLabel.isVisible = true;
 			// The game-over button and label are created at scale 0 and tween up to 0.7.
-			GoTweenConfig gameOverTweenChaing = new GoTweenConfig();
-			gameOverTweenChaing.setDelay(0f);
-			gameOverTweenChaing.floatProp("scale", 0.7f);
-			gameOverTweenChaing.setEaseType(GoEaseType.QuadOut);
-			Go.to(_gameOverButton, 0.25f, gameOverTweenChaing);
-			GoTweenConfig gameOverTweenChaing2 = new GoTweenConfig();
-			gameOverTweenChaing2.setDelay(0f);
-			gameOverTweenChaing2.floatProp("scale", 0.7f);
-			gameOverTweenChaing2.setEaseType(GoEaseType.QuadOut);
-			Go.to(_gameOverLabel, 0.25f, gameOverTweenChaing2);
+			GoTweenConfig gameOverButtonTweenConfig = new GoTweenConfig();
+			gameOverButtonTweenConfig.setDelay(0f);
+			gameOverButtonTweenConfig.floatProp("scale", 0.7f);
+			gameOverButtonTweenConfig.setEaseType(GoEaseType.QuadOut);
+			Go.to(_gameOverButton, 0.25f, gameOverButtonTweenConfig);
+			GoTweenConfig gameOverLabelTweenConfig = new GoTweenConfig();
+			gameOverLabelTweenConfig.setDelay(0f);
+			gameOverLabelTweenConfig.floatProp("scale", 0.7f);
+			gameOverLabelTweenConfig.setEaseType(GoEaseType.QuadOut);
+			Go.to(_gameOverLabel, 0.25f, gameOverLabelTweenConfig);
 			// Stats lists are indexed by difficulty, so they need an entry for each difficulty 0
 			// to 3.
 			if(_practiceMode) {
@@ -363,11 +363,9 @@ public class PersuadeMiniGame: EighthContinentMiniGamePagelet {
 		_board.scale = 0.95f;
 		_boardLayer.AddChild(_board);
 		
-		FSprite minByMaxThingy = new FSprite("persuade_overlay_top");
-		_controlLayer.AddChild(minByMaxThingy);
+		_controlLayer.AddChild(new FSprite("persuade_overlay_top"));
 		
-		FSprite faceyThingy = new FSprite("persuade_overlay_right");
-		_controlLayer.AddChild(faceyThingy);
+		_controlLayer.AddChild(new FSprite("persuade_overlay_right"));
 		
 		FSprite portraitSprite = new FSprite(gameData.opponentPortraitElementName);
 		portraitSprite.x = 150;

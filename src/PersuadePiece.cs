@@ -96,17 +96,17 @@ public class PersuadePiece: FContainer {
 			pointsGained = 0;
 		} else if(_type == TYPE_MOOD_SWING) {
 			pointsGained = 0;
-			bool jiggyJiggy = false;
+			bool levelRaised = false;
 			int tryCount = 0;
 			// Picks a random type whose level is below 3 and raises it by one. After 20 failed
 			// tries it gives up, so when all levels are 3 nothing changes and the loop still ends.
-			while(!jiggyJiggy && tryCount < 20) {
+			while(!levelRaised && tryCount < 20) {
 				tryCount++;
 				int selection = Random.Range(0, 5);
 				if(gameData.opponentSusceptibilityLevels[selection] < 3) {
 					gameData.opponentSusceptibilityLevels[selection]++;
 					gameData.susceptibilityLevelJustChanged = selection;
-					jiggyJiggy = true;
+					levelRaised = true;
 				}
 			}
 		}

@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class PersuadeWildcardAnimationPagelet : FContainerPagelet
 {
-    protected int _icon2Type;
+    protected int _iconType;
     protected FSprite _icon;
     protected FSprite _icon2;
     protected float _alpha;
@@ -34,7 +34,7 @@ public class PersuadeWildcardAnimationPagelet : FContainerPagelet
         base.Start();
         _icon = new FSprite("persuade_logic");
         _icon2 = new FSprite("persuade_flattery");
-        _icon2Type = 0;
+        _iconType = 0;
         
         _icon.scale = 128 / _icon.element.sourceSize.x;
         AddChild(_icon);
@@ -54,12 +54,12 @@ public class PersuadeWildcardAnimationPagelet : FContainerPagelet
             _icon.SetElementByName(_icon2.element.name);
             // The type starts at 0, the logic icon shown first, so the first step brings in
             // coercion; values above 4 wrap back to 0.
-            _icon2Type++;
-            if (_icon2Type > PersuadePiece.TYPE_CHARM)
+            _iconType++;
+            if (_iconType > PersuadePiece.TYPE_CHARM)
             {
-                _icon2Type = 0;
+                _iconType = 0;
             }
-            switch(_icon2Type)
+            switch(_iconType)
             {
                 case PersuadePiece.TYPE_LOGIC:
                 {

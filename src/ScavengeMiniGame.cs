@@ -141,14 +141,14 @@ public class ScavengeMiniGame : EighthContinentMiniGamePagelet
 			// Positions grow by roughly 10 per piece with random jitter, e.g. 10 -> about 20 ->
 			// about 30. There are 101 entries in all, so the winning piece sits near 1010 matched
 			// pieces.
-			int piecesUntilNextSpecial = 10;
-			int specialPieceNamePositionCorrectionFactor = 10;
+			int nextSpecialPiecePosition = 10;
+			int specialPieceSpacing = 10;
 			
 			for (int i = 0; i < 100 + 1; i++)
 			{
-				specialPieceNamePositionCorrectionFactor *= 1;
-				piecesUntilNextSpecial += specialPieceNamePositionCorrectionFactor + UnityEngine.Random.Range(-5, 5);
-				specialPiecePositionList.Add(piecesUntilNextSpecial); 
+				specialPieceSpacing *= 1;
+				nextSpecialPiecePosition += specialPieceSpacing + UnityEngine.Random.Range(-5, 5);
+				specialPiecePositionList.Add(nextSpecialPiecePosition); 
 				
 				// The first 100 entries are ordinary supply pieces. The final entry, the winning
 				// piece, is drawn from a separate set.

@@ -93,8 +93,8 @@ public class ThinkingFightAI : FightAI
             return SelectRandomCard(me.deck);
         }
 
-        Card betsAttackCard = null;
-        int betsAttackCardScore = int.MinValue;
+        Card bestAttackCard = null;
+        int bestAttackCardScore = int.MinValue;
         for (int ii = 0 ; ii < numberOfCardsToConsider ; ii++)
         {
             // Cards are drawn without replacement, so each sampled card is scored only once.
@@ -136,16 +136,16 @@ public class ThinkingFightAI : FightAI
                 }
             }
 
-            if (thisScore > betsAttackCardScore)
+            if (thisScore > bestAttackCardScore)
             {
-                betsAttackCard = thisCard;
-                betsAttackCardScore = thisScore;
+                bestAttackCard = thisCard;
+                bestAttackCardScore = thisScore;
             }
         }
 
         // Stays null only if the attitude is outside 0 to 2, because then every score stays
         // int.MinValue.
-        return betsAttackCard;
+        return bestAttackCard;
     }
 
 
@@ -172,8 +172,8 @@ public class ThinkingFightAI : FightAI
         }
 
 
-        Card betsDefendingCard = null;
-        int betsDefendingCardScore = int.MinValue;
+        Card bestDefendingCard = null;
+        int bestDefendingCardScore = int.MinValue;
         for (int ii = 0 ; ii < numberOfCardsToConsider ; ii++)
         {
             int index = UnityEngine.Random.Range(0, availableCardList.Count);
@@ -218,14 +218,14 @@ public class ThinkingFightAI : FightAI
                 thisScore += 100;
             }
 
-            if (thisScore > betsDefendingCardScore)
+            if (thisScore > bestDefendingCardScore)
             {
-                betsDefendingCard = thisCard;
-                betsDefendingCardScore = thisScore;
+                bestDefendingCard = thisCard;
+                bestDefendingCardScore = thisScore;
             }
         }
 
-        return betsDefendingCard;
+        return bestDefendingCard;
     }
 
 

@@ -5,7 +5,7 @@ using UnityEngine;
 /// current one. It scores nothing itself.
 /// </summary>
 public class WildcardPiece: PersuadePiece {
-	protected int _icon2Type;
+	protected int _iconType;
 	protected FSprite _icon2;
 	protected float _alpha;
 	
@@ -23,10 +23,10 @@ public class WildcardPiece: PersuadePiece {
 		_glow.alpha = 0.0f;
 		AddChild(_glow);
 		
-		// _icon2Type is the type currently shown by _icon. _icon2 holds the following type in the
+		// _iconType is the type currently shown by _icon. _icon2 holds the following type in the
 		// cycle, wrapping from charm back to logic.
-		_icon2Type = Random.Range(0, 5);
-		switch(_icon2Type) {
+		_iconType = Random.Range(0, 5);
+		switch(_iconType) {
 		case TYPE_LOGIC:
 			_icon = new FSprite("persuade_logic");
 			_icon2 = new FSprite("persuade_flattery");
@@ -82,11 +82,11 @@ public class WildcardPiece: PersuadePiece {
 		_alpha += Time.deltaTime * 2f;
 		if(_alpha > 1f) {
 			_icon.SetElementByName(_icon2.element.name);
-			_icon2Type++;
-			if(_icon2Type > TYPE_CHARM) {
-				_icon2Type = 0;
+			_iconType++;
+			if(_iconType > TYPE_CHARM) {
+				_iconType = 0;
 			}
-			switch(_icon2Type) {
+			switch(_iconType) {
 			case TYPE_LOGIC:
 				_icon2.SetElementByName("persuade_flattery");
 				break;
