@@ -212,8 +212,7 @@ public class ChoosePracticeFightPagelet : FContainerPagelet {
         int index = 0;
         int score = 0;
         int wins = stats.wonCountList[difficulty];
-        int bestScore = stats.bestScoreList[difficulty];
-        score = bestScore;
+        score = stats.bestScoreList[difficulty];
         score += wins * 20;
         for(int i = 0; i < RATING_SCORES.Length; i++) {
             if(score >= RATING_SCORES[i]) {

@@ -182,8 +182,7 @@ public class EighthContinentBrowserConstants {
 		// Quadratic in the preference: proportion p gives p*p*1.5 + 0.5, so 0 gives 0.5x, 0.5
 		// gives 0.875x and 1 gives 2x the style's default text scale.
 		float proportion = Preferences.GetFontScaleProportion() * Preferences.GetFontScaleProportion() * 1.5f + 0.5f;
-		float result = style.defaultBrowserTextScale * proportion;
-		return result;
+		return style.defaultBrowserTextScale * proportion;
 	}
     
 }

@@ -244,8 +244,7 @@ public class EighthContinentCardSizedFContainer : SizedFContainer
 
     public static EighthContinentCardSizedFContainer GetInstance( EighthContinentCard parent )
     {
-        EighthContinentCardSizedFContainer result = new EighthContinentCardSizedFContainer( parent );
-        return result;
+        return new EighthContinentCardSizedFContainer( parent );
     }
 
     /// <summary>
@@ -254,8 +253,7 @@ public class EighthContinentCardSizedFContainer : SizedFContainer
     /// </summary>
     public static EighthContinentCardSizedFContainer GetInstance( string cardId )
     {
-        EighthContinentCardSizedFContainer result = new EighthContinentCardSizedFContainer( EighthContinentCardFactory.GetInstance( cardId ) );
-        return result;
+        return new EighthContinentCardSizedFContainer( EighthContinentCardFactory.GetInstance( cardId ) );
     }
 
     /// <summary>

@@ -58,8 +58,7 @@ public class EighthContinentDeck : Deck {
 			EighthContinentCard card = (EighthContinentCard)_cardList[index];
 
 			// Create a card container
-			EighthContinentCardSizedFContainer cardContainer = new EighthContinentCardSizedFContainer(card);
-			card.container = cardContainer;
+			card.container = new EighthContinentCardSizedFContainer(card);
 		}
 	}
 

@@ -39,10 +39,9 @@ public class InventoryItemAddedAnimationEffectManager : FContainer
         // This assumes icon source art 256 units tall. For example, an end size of 64 gives a
         // scale of 0.25. The backpack further down uses its real source height instead.
         float endScale = UIConstants.ADD_INVENTORY_ITEM_EFFECT_END_SIZE / 256f;
-        float startScale = initialScale;
         // The icon swells to 1.5 times its start scale at the top of the arc, then shrinks to
         // endScale.
-        float peakScale = startScale * 1.5f;
+        float peakScale = initialScale * 1.5f;
         itemSprite.x = initialX;
         itemSprite.y = initialY;
         itemSprite.scale = initialScale;

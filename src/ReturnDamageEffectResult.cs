@@ -12,8 +12,7 @@ public class ReturnDamageEffectResult : EffectResult
 	public override int GetDamageDealtDelta(Card card, Card opponentsCard)
 	{
 		// Based on the opponent's raw attack, not what gets past defence: 50% of 5 adds 2.
-		int damageAdded = (int)((_percent / (float)100) * opponentsCard.damage);
-		return damageAdded;
+		return (int)((_percent / (float)100) * opponentsCard.damage);
 	}
 	
 	public override void Save(string keyPrefix)

@@ -116,8 +116,6 @@ public class ScavengeThemes
 	/// </summary>
 	public static ScavengeTheme GetTheme(string name)
 	{
-		ScavengeTheme result = null;
-		
 		int index = THEME_NAMES.IndexOf(name);
 		
 		if (index == -1)
@@ -128,9 +126,7 @@ public class ScavengeThemes
 		Type type = THEME_CLASSES[index];
 		// Activator.CreateInstance needs a public parameterless constructor, which every theme
 		// class provides.
-		result = (ScavengeTheme) Activator.CreateInstance(type);
-		
-		return result;
+		return (ScavengeTheme) Activator.CreateInstance(type);
 	}
 	
 	/// <summary>

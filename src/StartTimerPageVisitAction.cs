@@ -21,7 +21,6 @@ public class StartTimerPageVisitAction : PageVisitAction
         
         public void PerformAction (Bookmark bookmark)
         {
-                Timer timer = new Timer (name, length, expiredPageId);
-                bookmark.StartTimer (timer);
+                bookmark.StartTimer (new Timer (name, length, expiredPageId));
         }
 }

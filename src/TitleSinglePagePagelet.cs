@@ -77,10 +77,9 @@ public class TitleSinglePagePagelet : FContainerPagelet, OptionSelector
     AddChild(illustrationSprite);
 
     FSprite titleSprite = new FSprite("title");
-    float titleWidth = naturalWidth;
     float titleHeight =
       titleSprite.element.sourceSize.y *
-      (titleWidth / titleSprite.element.sourceSize.x) *
+      (naturalWidth / titleSprite.element.sourceSize.x) *
       0.8f;
     // Top edge of the title touches the top of the page.
     titleSprite.y = halfNaturalHeight - titleHeight * 0.5f;

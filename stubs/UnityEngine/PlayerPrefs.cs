@@ -51,8 +51,7 @@ namespace UnityEngine {
 		public static void Save() {
 			var lines = new List<string>();
 			foreach (var e in Values()) lines.Add(e.Key + "=" + Escape(e.Value));
-			string dir = Path.GetDirectoryName(Path.GetFullPath(path));
-			Directory.CreateDirectory(dir);
+			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
 			File.WriteAllLines(path, lines);
 		}
 	}
