@@ -514,13 +514,10 @@ public partial class EighthContinentStory : Story {
         // reached by a path where the pamphlet was never picked up.
         page.AddPageVisitAction(new RemoveInventoryItemPageVisitAction(EighthContinentInventoryItemFactory.ITEM_ID_DR_GRAHAM_PAMPHLET, 1));
         page.AddOption("You return to the square.", "160", new PageNotVisitedOptionCondition("160"));
-        // Both later returns need the "mines" counter above 4, which pages 151, 154, 155 and 156
-        // raise by one each, so at least five such visits are needed. Before that, once 160 is
-        // visited, this page offers no option at all.
-        page.AddOption("You head back towards the town square once again.", "2145", new AndOptionCondition(new CounterMoreThanOptionCondition("mines", 4), new PageVisitedOptionCondition("160"), new PageNotVisitedOptionCondition("2145")));
-        // This shares the counter and 160 conditions with the line above, and splits on whether
-        // 2145 was visited, so at most one of the two appears at a time.
-        page.AddOption("For the third time, head back towards the town square.", "2146", new AndOptionCondition(new CounterMoreThanOptionCondition("mines", 4), new PageVisitedOptionCondition("160"), new PageVisitedOptionCondition("2145")));
+        page.AddOption("You head back towards the town square once again.", "2145", new AndOptionCondition(new PageVisitedOptionCondition("160"), new PageNotVisitedOptionCondition("2145")));
+        // This shares the 160 condition with the line above, and splits on whether 2145 was
+        // visited, so at most one of the two appears at a time.
+        page.AddOption("For the third time, head back towards the town square.", "2146", new AndOptionCondition(new PageVisitedOptionCondition("160"), new PageVisitedOptionCondition("2145")));
         return page;
     }
     

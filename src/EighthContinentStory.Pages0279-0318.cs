@@ -604,20 +604,14 @@ public partial class EighthContinentStory : Story
 		return page;
 	}
 
-	/// <summary>
-	/// Builds page 314. It needs both the visit and the item, because the coats are taken away on
-	/// pages 281 and 282.
-	/// </summary>
 	protected EighthContinentPage CreatePage_314()
 	{
 		EighthContinentPage page = new EighthContinentPage("314");
 
 		page.AddPageVisitAction ( new AlterMindPageVisitAction ( 1 ));
 
-		page.AddOption("Enacting the swagger of a soldier, you proceed into the test chamber.", "309", new AndOptionCondition ( new PageVisitedOptionCondition ( "291" ), new InventoryItemPresentOptionCondition ( EighthContinentInventoryItemFactory.ITEM_ID_MILITARY_OVERCOAT )));
-		page.AddOption("Aping the gait of a scientist, you proceed into the test chamber.", "308", new AndOptionCondition ( new PageVisitedOptionCondition ( "290" ), new InventoryItemPresentOptionCondition ( EighthContinentInventoryItemFactory.ITEM_ID_LAB_COAT )));
-		// If 290 or 291 was visited but that coat is no longer held, none of the three options
-		// applies and the page has no way out.
+		page.AddOption("Enacting the swagger of a soldier, you proceed into the test chamber.", "309", new PageVisitedOptionCondition ( "291" ));
+		page.AddOption("Aping the gait of a scientist, you proceed into the test chamber.", "308", new PageVisitedOptionCondition ( "290" ));
 		page.AddOption("You proceed into the test chamber.", "311", new AndOptionCondition ( new PageNotVisitedOptionCondition ( "291" ), new PageNotVisitedOptionCondition ( "290" )));
 
 		return page;
@@ -662,9 +656,7 @@ public partial class EighthContinentStory : Story
 		page.AddOption("Being dressed as a soldier takes away the legitimacy of the seismic readings that you now show the Doctor; nevertheless, you try to convince him that he should try to help you in, whatever way he can.", "323", new AndOptionCondition ( new PageVisitedOptionCondition ( "309" ), new InventoryItemPresentOptionCondition ( EighthContinentInventoryItemFactory.ITEM_ID_SEISMIC_READINGS )));
 		page.AddOption("Sensing that being dressed as a soldier is likely to add weight to your words, you begin to threaten the Doctor: you'll report him to the General if he continues to hinder you.", "320", new PageVisitedOptionCondition ( "309" ));
 		page.AddOption("Having the appearance of a mere civilian may take away the legitimacy of the seismic readings if you show him them; nevertheless, you will try to convince him that he should help!", "319", new AndOptionCondition ( new PageNotVisitedOptionCondition ( "308" ), new PageNotVisitedOptionCondition ( "309" ), new InventoryItemPresentOptionCondition ( EighthContinentInventoryItemFactory.ITEM_ID_SEISMIC_READINGS )));
-		// This civilian threat also requires the seismic readings, so a civilian without them is
-		// offered nothing.
-		page.AddOption("Despite your ramshackle appearance, and conscious that to him, you are a mere civilian, you threaten to report the Doctor to the General if he continues to hinder you.", "321", new AndOptionCondition ( new PageNotVisitedOptionCondition ( "308" ), new PageNotVisitedOptionCondition ( "309" ), new InventoryItemPresentOptionCondition ( EighthContinentInventoryItemFactory.ITEM_ID_SEISMIC_READINGS )));
+		page.AddOption("Despite your ramshackle appearance, and conscious that to him, you are a mere civilian, you threaten to report the Doctor to the General if he continues to hinder you.", "321", new AndOptionCondition ( new PageNotVisitedOptionCondition ( "308" ), new PageNotVisitedOptionCondition ( "309" )));
 
 		return page;
 	}

@@ -263,6 +263,7 @@ public partial class EighthContinentStory : Story {
 		EighthContinentPage page_346 = new EighthContinentPage("346");
 		page_346.AddPageVisitAction(new AlterMindPageVisitAction(-6));
 		page_346.AddPageVisitAction(new AddInventoryItemPageVisitAction(EighthContinentInventoryItemFactory.ITEM_ID_BATTERY));
+		page_346.AddPageVisitAction(new RemoveInventoryItemPageVisitAction(EighthContinentInventoryItemFactory.ITEM_ID_SEISMIC_READINGS));
         page_346.AddOption("Dr Jason remaining absorbed, you move towards the Rock Melter...", "329");
 		return page_346;
 	}

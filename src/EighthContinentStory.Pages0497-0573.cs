@@ -211,7 +211,7 @@ public partial class EighthContinentStory : Story
 	protected EighthContinentPage CreatePage_515()
 	{
 		EighthContinentPage eighthContinentPage = new EighthContinentPage("515");
-		eighthContinentPage.AddPageVisitAction(new AlterMindPageVisitAction(-5));
+		eighthContinentPage.AddPageVisitAction(new AlterMindPageVisitAction(-4));
 		eighthContinentPage.AddPageVisitAction(new AlterCashPageVisitAction(-4));
 		eighthContinentPage.AddPageVisitAction(new AddToCounterPageVisitAction("fights_lost", 1));
 		eighthContinentPage.AddSoundEffect("sounds/coins", 0f, 1f);

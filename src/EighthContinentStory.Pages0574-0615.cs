@@ -268,13 +268,15 @@ public partial class EighthContinentStory : Story
                 new CounterEqualToOptionCondition("both", 0)
             )
         );
-        // This option needs "both" to be at least 3, which is stricter than the above-zero checks
-        // used for the other counters on this page.
         page.AddOption(
             new Option(
                 "You have only ever considered the middle ground, never altered your view.",
                 "477",
-                new CounterMoreThanOptionCondition("both", 2)
+                new AndOptionCondition(
+                    new CounterEqualToOptionCondition("harris", 0),
+                    new CounterEqualToOptionCondition("graham", 0),
+                    new CounterMoreThanOptionCondition("both", 1)
+                )
             )
         );
         page.AddOption(

@@ -193,7 +193,7 @@ public partial class EighthContinentStory : Story {
 		EighthContinentPage page = new EighthContinentPage("634");
 		// Explosives are taken on arrival, before the hero chooses to prime or to turn back, so
 		// turning back to 619 or picking the Rock Melter still costs the bundle.
-		page.AddPageVisitAction(new RemoveInventoryItemPageVisitAction(EighthContinentInventoryItemFactory.ITEM_ID_EXPLOSIVES, -1));
+		page.AddPageVisitAction(new RemoveInventoryItemPageVisitAction(EighthContinentInventoryItemFactory.ITEM_ID_EXPLOSIVES, 1));
 		page.AddOption("Prime the explosive.", "636");
 		// Both conditions test for the same item, so this option shows whenever at least one
 		// bundle is still carried after the visit action above.

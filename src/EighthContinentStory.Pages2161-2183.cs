@@ -107,9 +107,10 @@ public partial class EighthContinentStory : Story {
 
 	protected EighthContinentPage CreatePage_2167() {
 		EighthContinentPage page = new EighthContinentPage("2167");
-		// Adds 2 mind and nothing else. Visiting this page also closes the grille hack option on
-		// the Chasm menus.
+		// Adds 2 mind and one to hacks_won. Visiting this page also closes the grille hack option
+		// on the Chasm menus.
 		page.AddPageVisitAction(new AlterMindPageVisitAction(2));
+		page.AddPageVisitAction(new AddToCounterPageVisitAction("hacks_won", 1));
 		return page;
 	}
 

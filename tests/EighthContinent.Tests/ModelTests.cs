@@ -36,6 +36,17 @@ public class ModelTests : IDisposable
 		Assert.Equal(1, bm.GetInventory().GetItemCount(EighthContinentInventoryItemFactory.ITEM_ID_PROVISIONS));
 		Assert.Equal(1, bm.GetCounter("fights_won"));
 		Assert.Equal(1, bm.GetCounter("fights_lost"));
+
+		// trades take what they give up, the fight lost on 515 costs 4 mind, the grille hack counts
+		bm = new EighthContinentBehaviour().CreateNewBookmark();
+		bm.GetInventory().AddItem(EighthContinentInventoryItemFactory.ITEM_ID_EXPLOSIVES);
+		bm.GetInventory().AddItem(EighthContinentInventoryItemFactory.ITEM_ID_SEISMIC_READINGS);
+		foreach (string id in new[] { "634", "346", "515", "2167" }) Visit(bm, id);
+
+		Assert.Equal(0, bm.GetInventory().GetItemCount(EighthContinentInventoryItemFactory.ITEM_ID_EXPLOSIVES));
+		Assert.Equal(0, bm.GetInventory().GetItemCount(EighthContinentInventoryItemFactory.ITEM_ID_SEISMIC_READINGS));
+		Assert.Equal(25 - 6 - 4 + 2, bm.GetCurrentMindPoints());
+		Assert.Equal(1, bm.GetCounter("hacks_won"));
 	}
 
 	[Fact]
@@ -67,6 +78,19 @@ public class ModelTests : IDisposable
 		Assert.Equal("576", Shown("573", bm));
 		bm.RecordPageVisited("208");
 		Assert.Equal("217 276 225", Shown("219", bm));
+
+		// every state of 145, 314 and 317 has a way out, and 582 gives one verdict
+		bm = new EighthContinentBookmark();
+		bm.RecordPageVisited("160");
+		Assert.Equal("2145", Shown("145", bm));
+		bm.RecordPageVisited("2145");
+		Assert.Equal("2146", Shown("145", bm));
+		Assert.Equal("321", Shown("317", bm));
+		bm.RecordPageVisited("290");   // the lab coat put on, then given up
+		Assert.Equal("308", Shown("314", bm));
+		bm.AddToCounter("both", 3);
+		bm.AddToCounter("graham", 1);
+		Assert.Equal("475", Shown("582", bm));
 	}
 
 	[Fact]
