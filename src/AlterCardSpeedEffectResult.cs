@@ -22,6 +22,8 @@ public class AlterCardSpeedEffectResult : EffectResult
 	
 	public override bool AlterCard(Card card)
 	{
+		int oldSpeed = card.speed;
+		
 		card.speed += _alterAmount;
 		// Clamped to the speed range: Fast (3) +2 gives Fastest (4).
 		if (card.speed > Card.SPEED_FASTEST)
@@ -32,8 +34,7 @@ public class AlterCardSpeedEffectResult : EffectResult
 		{
 			card.speed = Card.SPEED_SLOWEST;
 		}
-		// Returns true even when clamping left the speed as it was.
-		return true;
+		return card.speed != oldSpeed;
 	}
 
 	public override void Save(string keyPrefix)

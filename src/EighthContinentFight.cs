@@ -372,9 +372,9 @@ public class EighthContinentFight : Fight {
 	static protected EighthContinentFight CreateFight_silverfish_group_at_range() {
 		EighthContinentFight instance = new EighthContinentFight();
 		instance.player = EighthContinentParticipant.GetInstance("morgan");
-		// Uses the same opponent participant as the silverfish group fight at the petrol station,
-		// at the default venue.
-		instance.opponent = EighthContinentParticipant.GetInstance("silverfish_group");
+		// The second silverfish group, with more health than the petrol station's, at the default
+		// venue.
+		instance.opponent = EighthContinentParticipant.GetInstance("silverfish_group_2");
 		instance.venue = EighthContinentVenue.GetInstance("default");
 		instance.opponentAI = new ThinkingFightAI(80, ThinkingFightAI.ATTACKING_ATTITUDE_AGGRESSIVE);
 

@@ -170,8 +170,7 @@ public class EighthContinentInventoryItemFactory : InventoryItemFactory
     }
 
     /// <summary>
-    /// The "+15 body" appears only in the description text. This item sets no bodyPointEffect and
-    /// is not marked consumable.
+    /// A consumable whose bodyPointEffect carries the "+15 body" of its description.
     /// </summary>
     protected static InventoryItem CreateItem_bandage ()
     {
@@ -180,6 +179,8 @@ public class EighthContinentInventoryItemFactory : InventoryItemFactory
             name = "Bandage",
             description = "Rough, home-made bandages. Useful\nfor patching up after a fight (+15 body).",
             isStackable = true,
+            isConsumable = true,
+            bodyPointEffect = 15,
             iconReference = "bandage"
         };
     }

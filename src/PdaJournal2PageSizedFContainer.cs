@@ -594,6 +594,11 @@ public class PdaJournal2PageSizedFContainer : SizedFContainer
     /// </summary>
     protected void ShowPopupDialog()
     {
+        if(showingHelp)
+        {
+            HideHelp();
+        }
+
         showingPopupDialog = true;
 
         popupDialogContainer = new FContainer();

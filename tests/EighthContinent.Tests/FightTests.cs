@@ -23,6 +23,7 @@ public class FightTests
 	[Theory]
 	[InlineData("silverfish_group_at_petrol_station", "silverfish_group", 40, "cover_up catch_breath blindside eye_poke dampen_the_spirit")]
 	[InlineData("cockroach_at_petrol_station", "cockroach", 40, "cover_up catch_breath arthropod_stomp light_strike what_a_stunner lighten_the_spirit")]
+	[InlineData("silverfish_group_at_range", "silverfish_group_2", 50, "cover_up catch_breath blindside eye_poke")]
 	[InlineData("leader_boy_2", "leader_boy", 40, "cover_up catch_breath")]   // the rematch: leader_boy_2 reports the first leader boy's id
 	public void GetInstanceFiltersTheSavedDeckForTheOpponentAndAddsVenueCards(string fightId, string opponentId, int opponentBodyPoints, string playerCardIds)
 	{
@@ -90,6 +91,11 @@ public class FightTests
 
 		Assert.Equal(new[] { 14, 19 }, new[] { a.bodyPoints, b.bodyPoints });
 		Assert.Equal("2/0/2/1/2 5/1/2/-1/3 5/2/2/-1/0", Stats(a, b));
+
+		// a card already at the slowest speed can't be slowed: no change is recorded
+		Participant c = Fighter(20, "pipe_slam"), d = Fighter(20, "kickboxing_front_kick");
+		d.deck.GetCardList()[0].speed = Card.SPEED_SLOWEST;
+		Assert.DoesNotContain(new Round(c.deck.GetCardList()[0], d.deck.GetCardList()[0]).GetRoundEventList(), e => e.alteredCard != null);
 	}
 
 	[Fact]

@@ -50,6 +50,12 @@ public class PdaTests : HostTest
 		screen = host.Execute("show");
 		Assert.Contains("\"Provisions x6\"", screen);
 		Assert.Contains("\"Body 15/50\"", screen);
+		Bookmark.SetInventory(new EighthContinentInventory());
+		Bookmark.GetInventory().AddItem(EighthContinentInventoryItemFactory.ITEM_ID_BANDAGE);
+		host.Execute("tap 90 215");   // back to the list
+		host.Execute("tap Bandage x1");
+		host.Execute("tap Use");
+		Assert.Equal(30, Bookmark.GetCurrentBodyPoints());
 	}
 
 	[Fact]
@@ -93,8 +99,12 @@ public class PdaTests : HostTest
 		host.Execute("tap 100 170");
 		JournalEntry entry = Bookmark.journalEntryList[2];
 		Assert.Equal(20f, entry.encryptionPercentage);
-		host.Execute("tap Decrypter");
-		Assert.Contains("[-1 Battery]", host.Execute("show"));
+		host.Execute("tap Help");
+		host.Execute("tap Decrypter");   // the popup closes the help
+		host.Execute("wait 1");
+		string screen = host.Execute("show");
+		Assert.Contains("[-1 Battery]", screen);
+		Assert.Contains("\"Show\\nHelp\"", screen);
 		host.Execute("tap OK");
 		Assert.Equal(2, Bookmark.GetInventory().GetItemCount(EighthContinentInventoryItemFactory.ITEM_ID_BATTERY));
 		Assert.Equal(3, Bookmark.decryptionCharges);
@@ -102,7 +112,7 @@ public class PdaTests : HostTest
 		Assert.Equal(10f, entry.encryptionPercentage);
 		Assert.Equal(2, Bookmark.decryptionCharges);
 		// the module stays open, and its toggle says so
-		string screen = host.Execute("show");
+		screen = host.Execute("show");
 		Assert.Contains("\"Encrypted: 10.0%\"", screen);
 		Assert.Contains("\"Close\\nDecrypter\"", screen);
 		Assert.Contains("sprite arrow_down", screen);
