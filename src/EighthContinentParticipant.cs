@@ -131,6 +131,7 @@ public class EighthContinentParticipant : Participant
 			// Current health can be below the maximum, so damage carried over from earlier fights
 			// stays in effect.
 			result.bodyPoints = EighthContinentBehaviour.INSTANCE.currentBookmark.GetCurrentBodyPoints();
+			result.portraitElementName = PARTICIPANT_ID_MORGAN;
 		}
 		return result;
 	}

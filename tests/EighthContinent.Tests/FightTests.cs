@@ -39,6 +39,7 @@ public class FightTests
 		Assert.Equal(playerCardIds, string.Join(" ", fight.player.deck.GetCardList().Select(c => c.id)));
 		Assert.True(fight.player.deck.GetCardList().All(c => c.deck.owner == fight.player));
 		Assert.Equal(new[] { 25, 50 }, new[] { fight.player.bodyPoints, fight.player.maxBodyPoints });
+		Assert.Equal("morgan", ((EighthContinentParticipant)fight.player).portraitElementName);
 		Assert.Equal(6, bookmark.deck.GetCardCount());
 		Assert.Equal(opponentId, fight.opponent.id);
 		Assert.Equal(opponentBodyPoints, fight.opponent.maxBodyPoints);
